@@ -1,0 +1,22 @@
+namespace GartaTro.SolviVan.MTiersSoap {
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Définit les champs à remplir d'une entité InterlocuteurRole
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.FlagsAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TypeInterlocuteurRoleEntity", Namespace="http://schemas.datacontract.org/2004/07/SM.Tiers.Entities")]
+    public enum TypeInterlocuteurRoleEntity {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Simple = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FillInterlocuteur = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FillRole = 4,
+    }
+}

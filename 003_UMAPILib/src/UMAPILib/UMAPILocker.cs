@@ -1,0 +1,9 @@
+namespace UMAPILib
+{
+   class UMAPILocker
+   {
+      public UMAPILocker()
+      {
+      }
+   }
+}
