@@ -257,7 +257,7 @@ namespace GartaTro.SolviVan
         /// </returns>
         public bool GetStartSignOnUrl(string successUrl, string failureUrl, string culture, string ssoauth, bool ciphersso)
         {
-            GartaTro.GalsaRel.ServiceReferences.StartSignOnAttemptResponse response = null;            
+            GalsaRel.ServiceReferences.StartSignOnAttemptResponse response = null;            
             string sso = ciphersso ? DecryptToken(ssoauth) : ssoauth;
 
             try
@@ -269,11 +269,11 @@ namespace GartaTro.SolviVan
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 string url = GetUrl();
 
-                using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                 {
                     ws.ClientCredentials.ClientCertificate.Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
-                    GartaTro.GalsaRel.ServiceReferences.StartSignOnAttemptRequest request = new GartaTro.GalsaRel.ServiceReferences.StartSignOnAttemptRequest
+                    GalsaRel.ServiceReferences.StartSignOnAttemptRequest request = new GalsaRel.ServiceReferences.StartSignOnAttemptRequest
                     {
                         SuccessUri = successUrl,
                         FailureUri = failureUrl,
@@ -326,17 +326,17 @@ namespace GartaTro.SolviVan
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 string url = GetUrl();
 
-                using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                 {
                     ws.ClientCredentials.ClientCertificate.Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
-                    GartaTro.GalsaRel.ServiceReferences.EndSignOnAttemptRequest request = new GartaTro.GalsaRel.ServiceReferences.EndSignOnAttemptRequest();
+                    GalsaRel.ServiceReferences.EndSignOnAttemptRequest request = new GalsaRel.ServiceReferences.EndSignOnAttemptRequest();
                     request.ResultId = new Guid(ResultId);
-                    GartaTro.GalsaRel.ServiceReferences.EndSignOnAttemptResponse response = ws.EndSignOnAttempt(request);
+                    GalsaRel.ServiceReferences.EndSignOnAttemptResponse response = ws.EndSignOnAttempt(request);
 
                     if (Failed)
                     {
-                        GartaTro.GalsaRel.ServiceReferences.FailedResult failed = (GartaTro.GalsaRel.ServiceReferences.FailedResult)response.Item;
+                        GalsaRel.ServiceReferences.FailedResult failed = (GalsaRel.ServiceReferences.FailedResult)response.Item;
                         _xml.Clear();
                         _xml.Add("IdentityId", failed.IdentityIdSpecified ? failed.IdentityId.ToString() : "");
                         _xml.Add("EmailAddress", failed.EmailAddress);
@@ -353,7 +353,7 @@ namespace GartaTro.SolviVan
                         return false;
                     }
 
-                    GartaTro.GalsaRel.ServiceReferences.SuccessResult success = (GartaTro.GalsaRel.ServiceReferences.SuccessResult)response.Item;
+                    GalsaRel.ServiceReferences.SuccessResult success = (GalsaRel.ServiceReferences.SuccessResult)response.Item;
                     
                     if (success != null)
                     {
@@ -401,7 +401,7 @@ namespace GartaTro.SolviVan
         /// </returns>
         public bool GetStartNewUserRegistrationUrl(string successUrl, string failureUrl, string culture)
         {
-            GartaTro.GalsaRel.ServiceReferences.StartRegistrationAttemptResponse response = null;
+            GalsaRel.ServiceReferences.StartRegistrationAttemptResponse response = null;
 
             try
             {
@@ -411,11 +411,11 @@ namespace GartaTro.SolviVan
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 string url = GetUrl();
 
-                using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                 {
                     ws.ClientCredentials.ClientCertificate.Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
-                    GartaTro.GalsaRel.ServiceReferences.StartNewUserRegistrationAttemptRequest request = new GartaTro.GalsaRel.ServiceReferences.StartNewUserRegistrationAttemptRequest
+                    GalsaRel.ServiceReferences.StartNewUserRegistrationAttemptRequest request = new GalsaRel.ServiceReferences.StartNewUserRegistrationAttemptRequest
                     {
                         SuccessUri = successUrl,
                         FailureUri = failureUrl,
@@ -463,7 +463,7 @@ namespace GartaTro.SolviVan
         /// </returns>
         public bool GetStartExistingUserRegistrationUrl(string successUrl, string failureUrl, string culture, string IdentityId)
         {
-            GartaTro.GalsaRel.ServiceReferences.StartRegistrationAttemptResponse response = null;
+            GalsaRel.ServiceReferences.StartRegistrationAttemptResponse response = null;
 
             try
             {
@@ -473,11 +473,11 @@ namespace GartaTro.SolviVan
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 string url = GetUrl();
                 
-                using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                 {
                     ws.ClientCredentials.ClientCertificate.Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
-                    GartaTro.GalsaRel.ServiceReferences.StartExistingUserRegistrationAttemptRequest request = new GartaTro.GalsaRel.ServiceReferences.StartExistingUserRegistrationAttemptRequest
+                    GalsaRel.ServiceReferences.StartExistingUserRegistrationAttemptRequest request = new GalsaRel.ServiceReferences.StartExistingUserRegistrationAttemptRequest
                     {
                         SuccessUri = successUrl,
                         FailureUri = failureUrl,
@@ -530,17 +530,17 @@ namespace GartaTro.SolviVan
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 string url = GetUrl();
 
-                using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                 {
                     ws.ClientCredentials.ClientCertificate.Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
-                    GartaTro.GalsaRel.ServiceReferences.EndRegistrationAttemptRequest request = new GartaTro.GalsaRel.ServiceReferences.EndRegistrationAttemptRequest();
+                    GalsaRel.ServiceReferences.EndRegistrationAttemptRequest request = new GalsaRel.ServiceReferences.EndRegistrationAttemptRequest();
                     request.ResultId = new Guid(ResultId);
-                    GartaTro.GalsaRel.ServiceReferences.EndRegistrationAttemptResponse response = New ? ws.EndNewUserRegistrationAttempt(request) : ws.EndExistingUserRegistrationAttempt(request);
+                    GalsaRel.ServiceReferences.EndRegistrationAttemptResponse response = New ? ws.EndNewUserRegistrationAttempt(request) : ws.EndExistingUserRegistrationAttempt(request);
 
-                    if (response.Item is GartaTro.GalsaRel.ServiceReferences.RegistrationSuccessResult)
+                    if (response.Item is GalsaRel.ServiceReferences.RegistrationSuccessResult)
                     {
-                        GartaTro.GalsaRel.ServiceReferences.SuccessResult success = (GartaTro.GalsaRel.ServiceReferences.SuccessResult)((GartaTro.GalsaRel.ServiceReferences.RegistrationSuccessResult)response.Item).Item;
+                        GalsaRel.ServiceReferences.SuccessResult success = (GalsaRel.ServiceReferences.SuccessResult)((GalsaRel.ServiceReferences.RegistrationSuccessResult)response.Item).Item;
                         _xml.Clear();
                         _xml.Add("SessionId", success.SessionId);
                         _xml.Add("SessionExpiry", success.SessionExpiry.ToUniversalTime());
@@ -554,7 +554,7 @@ namespace GartaTro.SolviVan
                     else
                     {
 
-                        GartaTro.GalsaRel.ServiceReferences.RegistrationFailedResult failed = (GartaTro.GalsaRel.ServiceReferences.RegistrationFailedResult)response.Item;
+                        GalsaRel.ServiceReferences.RegistrationFailedResult failed = (GalsaRel.ServiceReferences.RegistrationFailedResult)response.Item;
                         _xml.Clear();
                         _xml.Add("Culture", response.Culture);
                         _xml.Add("State", response.State);
@@ -595,15 +595,15 @@ namespace GartaTro.SolviVan
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 string url = GetUrl();
 
-                using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                 {
                     ws.ClientCredentials.ClientCertificate.Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
-                    GartaTro.GalsaRel.ServiceReferences.SessionRemoveParticipantRequest request = new GartaTro.GalsaRel.ServiceReferences.SessionRemoveParticipantRequest
+                    GalsaRel.ServiceReferences.SessionRemoveParticipantRequest request = new GalsaRel.ServiceReferences.SessionRemoveParticipantRequest
                     {
                         SessionId = new Guid(ssoSessionId)
                     };
-                   GartaTro.GalsaRel.ServiceReferences.SessionRemoveParticipantResponse response = ws.SessionRemoveParticipant(request);
+                   GalsaRel.ServiceReferences.SessionRemoveParticipantResponse response = ws.SessionRemoveParticipant(request);
                 }
             }
             catch (WebException ex)
@@ -635,15 +635,15 @@ namespace GartaTro.SolviVan
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 string url = GetUrl();
 
-                using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                 {
                     ws.ClientCredentials.ClientCertificate.Certificate = new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
-                    GartaTro.GalsaRel.ServiceReferences.SessionSignOffRequest request = new GartaTro.GalsaRel.ServiceReferences.SessionSignOffRequest
+                    GalsaRel.ServiceReferences.SessionSignOffRequest request = new GalsaRel.ServiceReferences.SessionSignOffRequest
                     {
                         SessionId = new Guid(ssoSessionId)
                     };
-                    GartaTro.GalsaRel.ServiceReferences.SessionSignOffResponse response = ws.SessionSignOff(request);
+                    GalsaRel.ServiceReferences.SessionSignOffResponse response = ws.SessionSignOff(request);
                 }
             }
             catch (WebException ex)
@@ -746,14 +746,14 @@ namespace GartaTro.SolviVan
                     binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                     string url = GetUrl();
 
-                    using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                    using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                     {
                         ws.ClientCredentials.ClientCertificate.Certificate =
                             new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                         ws.Open();
-                        GartaTro.GalsaRel.ServiceReferences.SessionExtendRequest request =
-                            new GartaTro.GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = Date, SessionExpirySpecified = true };
-                        GartaTro.GalsaRel.ServiceReferences.SessionExtendResponse response = ws.SessionExtend(request);
+                        GalsaRel.ServiceReferences.SessionExtendRequest request =
+                            new GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = Date, SessionExpirySpecified = true };
+                        GalsaRel.ServiceReferences.SessionExtendResponse response = ws.SessionExtend(request);
                     }
                 }
             }
@@ -789,14 +789,14 @@ namespace GartaTro.SolviVan
                 binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.Certificate;
                 string url =GetUrl();
 
-                using (GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GartaTro.GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
+                using (GalsaRel.ServiceReferences.WebSSOServiceSoapClient ws = new GalsaRel.ServiceReferences.WebSSOServiceSoapClient(binding, new EndpointAddress(url)))
                 {
                     ws.ClientCredentials.ClientCertificate.Certificate =
                         new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
-                    GartaTro.GalsaRel.ServiceReferences.SessionExtendRequest request =
-                        new GartaTro.GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = Date, SessionExpirySpecified = true };
-                    GartaTro.GalsaRel.ServiceReferences.SessionExtendResponse response = ws.SessionExtend(request);
+                    GalsaRel.ServiceReferences.SessionExtendRequest request =
+                        new GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = Date, SessionExpirySpecified = true };
+                    GalsaRel.ServiceReferences.SessionExtendResponse response = ws.SessionExtend(request);
                     _xml.Add("UserAuthenticationToken", response.UserAuthenticationToken);
                 }
             }

@@ -8,7 +8,6 @@ using System.Net.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
-using ClientSupportLink;
 using System.Resources;
 
 namespace UMAPILib

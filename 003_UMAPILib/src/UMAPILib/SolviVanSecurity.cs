@@ -19,7 +19,7 @@ using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.X509Certificates;
 
 using Sage.Obsidian.Shared.Schema;
-using UmapiEnums;
+using static UMAPILib.UmapiEnums;
 
 namespace UMAPILib
 {
@@ -165,6 +165,25 @@ namespace UMAPILib
             #endregion
 
             return objectFromXml;
+        }
+
+        /// <summary>
+        /// Reads the e-mail address from a base64 single sign-on token, decrypting it first when
+        /// flagged; a token that fails its checks or carries no valid address is refused.
+        /// </summary>
+        public static string GetEmailFromSolviVanToken(string inputToken, bool isTokenEncrypted)
+        {
+            byte[] token = Convert.FromBase64String(inputToken);
+            if (isTokenEncrypted)
+                token = DecryptToken(token);
+
+            string errorMessage;
+            AuthenticationToken authenticationToken = DeserializeAuthenticationToken(token, out errorMessage);
+            if (authenticationToken == null)
+                throw new UMAPIException(ExceptionMessagesEnum.MSG_SOLVIVAN_AUTH_FAILED, errorMessage);
+            if (!IsValidEmailAddress(authenticationToken.EmailAddress))
+                throw new UMAPIException(ExceptionMessagesEnum.MSG_SOLVIVAN_AUTH_FAILED, "Token holds no valid e-mail address");
+            return authenticationToken.EmailAddress;
         }
 
         #endregion

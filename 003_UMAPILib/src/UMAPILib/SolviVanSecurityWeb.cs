@@ -21,7 +21,7 @@ using System.Globalization;
 
 using Sage.Obsidian.Shared.Schema;
 
-using UmapiEnums;
+using static UMAPILib.UmapiEnums;
 
 namespace UMAPILib
 {

@@ -565,7 +565,7 @@ namespace UMAPILib
         PR.UserSecurityLevel1 = (string)rightDesc.m_UserSecurityLevel1;
         PR.UserSecurityLevel2 = (string)rightDesc.m_UserSecurityLevel2;
         PR.Status = (UmapiEnums.UmapiPermissionStatusEnum)rightDesc.m_Status;
-        PR.WarningChildClosed = (short)rightDesc.m_WarningChildClosed;
+        PR.WarningChildClosed = rightDesc.m_WarningChildClosed;
         PR.IsNode = (bool)rightDesc.m_IsNode;
         return PR;
       }
@@ -593,7 +593,7 @@ namespace UMAPILib
         _permission.UserSecurityLevel1 = (string)rightDesc.m_UserSecurityLevel1;
         _permission.UserSecurityLevel2 = (string)rightDesc.m_UserSecurityLevel2;
         _permission.Status = (UmapiEnums.UmapiPermissionStatusEnum)rightDesc.m_Status;
-        _permission.WarningChildClosed = (short)rightDesc.m_WarningChildClosed;
+        _permission.WarningChildClosed = rightDesc.m_WarningChildClosed;
       }
       catch (Exception ex)
       {

@@ -4,19 +4,10 @@ using System.Security.Cryptography;
 using System.ServiceModel;
 using System.Web;
 using System.Security.Authentication;
-using UMAPILib.UMAPIXmlParser;
-using UMAPILib.UMAPIModelControl;
-using UMAPILib.UMAPIModelUC;
-using UMAPILib.UMAPIModelKey;
-using UMAPILib.UMAPIModel;
-using UMAPILib.UMAPIContentModel;
-using Obsidian.Client.Support;
-using Obsidian.Client;
+using Sage.Obsidian.Client.Support;
 using Microsoft.IdentityModel;
 using Microsoft.IdentityModel.Tokens;
 using System.IdentityModel.Tokens.Jwt;
-using UMAPILib.BusinessCases.ProfileManagement.SCIM;
-using UMAPILib.Commons;
 using UMAPILib;
 
 namespace UMAPILib

@@ -9,7 +9,7 @@ using System.Web.Script.Serialization;
 using remoteclient;
 using System.Security.Cryptography;
 using System.IO;
-using Obsidian.Client.Support;
+using Sage.Obsidian.Client.Support;
 using System.Security.Claims;
 using System.Linq;
 using System.IdentityModel.Tokens.Jwt;

@@ -195,7 +195,7 @@ namespace UMAPILib
 				CheckIsAllowedTo(m_pUser, UmapiEnums.UmapiFunctionsEnum.umapiFctUpdateUser, UmapiEnums.ExceptionMessagesEnum.MSG_UPDATE_USER_FORBIDDEN);
 
 				if ( (m_Password != null) && (m_Password.PasswordHash.Length > 0) && 
-					(m_AuthenticationType != UmapiEnums.UmapiAuthenticationType.umapiAuthWithSQLServer) )
+					(m_AuthenticationType != UmapiEnums.UmapiUserAuthenticationType.umapiAuthWithSQLServer) )
 				{
 					bool boRes = false;
 					if (Workgroup == "")

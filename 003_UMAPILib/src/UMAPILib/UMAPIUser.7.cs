@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 using System.Collections.Generic;
 
 using Sage.Authorisation;
-using Sage.Authorisation.Constants;
 using Sage.Authorisation.Client;
 
 namespace UMAPILib

@@ -14,7 +14,6 @@ using System.Web.Configuration;
 using System.Web.Script.Serialization;
 using TwoFactorAuthNet;
 using Sage.Authorisation.Client;
-using Sage.Authorisation.Client.Entities;
 
 namespace UMAPILib
 {

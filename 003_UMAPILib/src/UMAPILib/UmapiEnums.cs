@@ -147,6 +147,7 @@ namespace UMAPILib
 			umapiUserAdminLevel2 = 0x0001,
 			umapiUserAdminLevel1 = 0x0002,
 			umapiUserUndefined = 0x000A,
+			umapiSecurityDefaultLevel = umapiUserStandard,
 		}
 
 		public enum UmapiSASessionStateEnum
@@ -181,7 +182,44 @@ namespace UMAPILib
 			umapiAuthenticationTypeLDAP = 2,
 			umapiAuthenticationTypeSolviVan = 3,
 			umapiAuthenticationTypeSAML = 4,
-			umapiAuthenticationTypeSageIDV2 = 5
+			umapiAuthenticationTypeSageIDV2 = 5,
+			// password kept in the users' password table
+			umapiAuthenticationTypeDB = umapiAuthenticationTypeSandard,
+			umapiSGBD = umapiAuthenticationTypeSandard,
+			umapiAuthWithSQLServer = umapiAuthenticationTypeSandard
+		}
+
+		public enum UmapiUserAuthenticationEnum
+		{
+			umapiUserNtAuthentication = UmapiUserAuthenticationType.umapiAuthenticationTypeWindowsNT,
+			umapiUserLdapAuthentication = UmapiUserAuthenticationType.umapiAuthenticationTypeLDAP
+		}
+
+		public enum UmapiAuthenticationState
+		{
+			umapiAuthSSO = UmapiSASessionStateEnum.SSOTokenIssued
+		}
+
+		public enum UmapiUserStatusEnum
+		{
+			umapiUserStatusOn = UmapiUserProfileLinkStatusEnum.umapiUserProfileLinkOpened
+		}
+
+		[Flags]
+		public enum UmapiSecurityPolicyFlagsEnum : uint
+		{
+			UMAPI_SECPOL_DEFAULT_PASSWORD = 0x0001
+		}
+
+		// start row and row count of ExecuteQuerySQL: 0 reads them all
+		public enum UmapiRowRangeEnum
+		{
+			QRYALLROWS = 0
+		}
+
+		public enum UmapiColRangeEnum
+		{
+			QRYALLCOLS = 0
 		}
 
 		public enum UmapiPermissionStatusEnum
@@ -197,6 +235,10 @@ namespace UMAPILib
 		{
 			isRole = 0,
 			isSite = 1,
+			umapiProfileRole = isRole,
+			umapiProfileSite = isSite,
+			umapiProfileKindProfile = isRole,
+			UmapiProfileKindProfiles = isRole,
 		}
 
 		public enum UmapiUserProfileLinkStatusEnum
