@@ -3,6 +3,7 @@ using Xunit;
 
 namespace Tests
 {
+    [Collection("OctaveInfo licence")]
     public class ProvisioningTests
     {
         [Fact]

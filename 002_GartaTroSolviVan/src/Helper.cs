@@ -797,7 +797,7 @@ namespace GartaTro.SolviVan
                     GalsaRel.ServiceReferences.SessionExtendRequest request =
                         new GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = Date, SessionExpirySpecified = true };
                     GalsaRel.ServiceReferences.SessionExtendResponse response = ws.SessionExtend(request);
-                    _xml.Add("UserAuthenticationToken", response.UserAuthenticationToken);
+                    _xml["UserAuthenticationToken"] = response.UserAuthenticationToken;
                 }
             }
             catch (WebException ex)

@@ -402,9 +402,9 @@ namespace UMAPILib
 
 		public static string PrepareSqlConnectionString(string initialConnectionString)
 		{
-			var oleDbStringBuilder = new OleDbConnectionStringBuilder(initialConnectionString);
+			var oleDbStringBuilder = new DbConnectionStringBuilder { ConnectionString = initialConnectionString };
 
-            if (!String.IsNullOrEmpty(oleDbStringBuilder.Provider))
+            if (oleDbStringBuilder.ContainsKey("Provider"))
             {
                 oleDbStringBuilder.Remove("Provider");
                 return oleDbStringBuilder.ToString();
