@@ -172,7 +172,7 @@ namespace UMAPILib
 
 				string newline = string.Format("{0}{1} ({2} [row {3}, col {4}])",
 												crLf,
-												sf.GetMethod().ToString(),
+												sf.GetMethod(),
 												Path.GetFileName(sf.GetFileName()),
 												sf.GetFileLineNumber(),
 												sf.GetFileColumnNumber());

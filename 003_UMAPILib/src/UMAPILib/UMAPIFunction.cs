@@ -453,8 +453,8 @@ namespace UMAPILib
                     + (m_Parent != 0 ? Schema.TBL_UMAPI_FUNCTIONS.COL_PARENT_FUNCTION + "," : "")
                     + Schema.TBL_UMAPI_FUNCTIONS.COL_FUNCTION_CODE + ","
                     + Schema.TBL_UMAPI_FUNCTIONS.COL_DESCRIPTION + ","
-                    + Schema.TBL_UMAPI_FUNCTIONS.COL_MOREINFO + ","
-                    + (f.DisplayOrder != 0 ? Schema.TBL_UMAPI_FUNCTIONS.COL_DISPLAY_ORDER + ")" : ")");
+                    + Schema.TBL_UMAPI_FUNCTIONS.COL_MOREINFO
+                    + (f.DisplayOrder != 0 ? "," + Schema.TBL_UMAPI_FUNCTIONS.COL_DISPLAY_ORDER + ")" : ")");
                 sSQL += " VALUES (";
                 if (m_Parent != 0)
                     sSQL += m_Parent.ToString() + ",";

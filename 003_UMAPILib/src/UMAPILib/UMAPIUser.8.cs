@@ -19,7 +19,7 @@ namespace UMAPILib
         // Do not show this fields in the documentation
         private static readonly string PasswordHash = "<PASSWORD_HASH>";
         private static readonly string SaltKey = "<SALT_KEY>";
-        private static readonly string VIKey = "<IV_KEY>";
+        private static readonly string VIKey = "<IV_KEY_16BYTES>"; // redacted placeholder; an IV is 16 bytes
 
 
         /// <summary>

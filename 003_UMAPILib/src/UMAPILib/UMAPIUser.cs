@@ -681,7 +681,7 @@ namespace UMAPILib
                     user.AuthenticationType = this.m_AuthenticationType;
                     user.AuthenticateX509 = this.m_authenticateX509;
                     user.ValidTillDate = this.m_ValidTillDate;
-                    user.SetLang(this.GetLang());
+                    user.SetLang(base.GetLang());
                     return user;
                 }
                 catch (System.Exception e)
