@@ -766,7 +766,7 @@ namespace UMAPILib
         /// <returns>void | Exception</returns>
         public void RollbackTransaction()
         {
-            if (m_connection.IsTransaction == false)
+            if (IsTransaction == false)
             {
                 Tracer.Trace(Tracer.LogMsgLevel.elmlWarning, "failed to rollback transaction - no open transactions.");
                 return;

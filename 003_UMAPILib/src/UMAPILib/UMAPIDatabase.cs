@@ -232,9 +232,10 @@ namespace UMAPILib
 			#region initialisation de la carte des fonctions
 			UMAPIFunctionDesc2 l_Functions2 = new UMAPIFunctionDesc2();
 			l_Functions2.m_Parent = l_pFunctions.m_Parent;
-			l_Functions2.m_level = CalculateFunctionLevel(l_pFunctions.m_Code, 0); 
 			m_Functions2[l_pFunctions.m_Code] = l_Functions2;
+			if (false == m_Functions2.ContainsKey(l_pFunctions.m_Parent)) m_Functions2[l_pFunctions.m_Parent] = new UMAPIFunctionDesc2();
 			m_Functions2[l_pFunctions.m_Parent].m_IsParent = true;
+			l_Functions2.m_level = CalculateFunctionLevel(l_pFunctions.m_Code, 0); 
 			if (UMAPIFunctionDesc2.m_maxlevel < l_Functions2.m_level) 
 			{
 				UMAPIFunctionDesc2.m_maxlevel = l_Functions2.m_level; 

@@ -258,7 +258,7 @@ namespace UMAPILib
                 }
                 catch (Exception ex)
                 {
-                    if (ex.Equals(null))
+                    if (ex is NullReferenceException)
                         Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "No 'key' value found in 'root' element;");
                     else
                         throw ex;
@@ -551,7 +551,7 @@ namespace UMAPILib
 
         private string GenKeyName(string Url)
         {
-            int iPos = Url.LastIndexOf("\\")+1;
+            int iPos = Url.LastIndexOfAny(new char[] { '\\', '/' })+1;
             string sDB = Url.Substring(iPos, 3).ToUpper();
             return "UM_" +sDB+ "_KEY";
         }
@@ -572,8 +572,8 @@ namespace UMAPILib
         {
             try
             {
-                XmlNode nodeDescription = nodeFunction.SelectSingleNode(XmlModel.XML_DESCRIPTION);
-                XmlNodeList strings = nodeDescription.SelectNodes(XmlModel.XML_STRING);
+                XmlElement nodeDescription = nodeFunction[XmlModel.XML_DESCRIPTION, nodeFunction.NamespaceURI];
+                XmlNodeList strings = nodeDescription.GetElementsByTagName(XmlModel.XML_STRING, nodeFunction.NamespaceURI);
 
                 foreach (XmlNode s in strings)
                 {
@@ -678,10 +678,10 @@ namespace UMAPILib
         {
             //export direct sons
             int count = Functions.Count;
-            for (int i = 1; i <= count; i++)
+            for (int i = 0; i < count; i++)
             {
                 IUMAPIFunction f = (IUMAPIFunction)Functions[i];
-                XmlDocument XmlDoc = new XmlDocument();
+                XmlDocument XmlDoc = nodeParent.OwnerDocument;
                 XmlElement eFn = XmlDoc.CreateElement(XmlModel.XML_FUNCTION);
                 string sCode = "F" + f.Code;
                 eFn.SetAttribute(XmlModel.XML_CODE, sCode);
@@ -828,7 +828,13 @@ namespace UMAPILib
 
         public List<CLocalizedString> GetStrings()
         {
-            return null;
+            List<CLocalizedString> strings = new List<CLocalizedString>();
+            XmlDocument XmlDoc = new XmlDocument();
+            XmlDoc.XmlResolver = null;
+            XmlDoc.LoadXml(m_description);
+            foreach (XmlNode s in XmlDoc.DocumentElement.SelectNodes("s"))
+                strings.Add(new CLocalizedString() { m_lang = s.Attributes["l"].Value, m_str = s.InnerText });
+            return strings;
         }
 
         private string GetString(XmlElement root, string lang)
