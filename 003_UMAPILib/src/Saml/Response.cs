@@ -54,16 +54,15 @@ namespace Saml
         }
 
         /// <summary>
-        /// True when the assertion's NotOnOrAfter time (subject confirmation, else conditions) has passed.
+        /// True when a NotOnOrAfter time of the assertion (subject confirmation or conditions) has passed.
         /// </summary>
         public bool IsExpired()
         {
-            XmlNode node = xmlDoc.SelectSingleNode("//saml:Assertion/saml:Subject/saml:SubjectConfirmation/saml:SubjectConfirmationData/@NotOnOrAfter", xmlNameSpaceManager)
-                ?? xmlDoc.SelectSingleNode("//saml:Assertion/saml:Conditions/@NotOnOrAfter", xmlNameSpaceManager);
-            if (node == null)
-                return false;
-            DateTime expiration = DateTime.Parse(node.Value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
-            return DateTime.UtcNow >= expiration;
+            foreach (XmlNode node in xmlDoc.SelectNodes("//saml:Assertion/saml:Subject/saml:SubjectConfirmation/saml:SubjectConfirmationData/@NotOnOrAfter"
+                + " | //saml:Assertion/saml:Conditions/@NotOnOrAfter", xmlNameSpaceManager))
+                if (DateTime.UtcNow >= DateTime.Parse(node.Value, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal))
+                    return true;
+            return false;
         }
 
         public string GetNameID()
