@@ -37,7 +37,8 @@ namespace SqlServerStandIn
         public Engine(Server server)
         {
             srv = server;
-            Conn = new SqliteConnection("Data Source=" + server.DbFile + ";Version=3;");
+            // Enlist=N: when started inside another program, its threads' ambient transaction is not the stand-in's
+            Conn = new SqliteConnection("Data Source=" + server.DbFile + ";Version=3;Enlist=N;");
             Conn.Open();
             Exec("PRAGMA busy_timeout=15000");
         }
