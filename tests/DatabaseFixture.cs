@@ -24,8 +24,7 @@ namespace Tests
             string bin = Path.GetDirectoryName(typeof(DatabaseFixture).Assembly.Location);
             Server = SqlServerStandIn.Server.Start(0, Path.Combine(m_dir, "umapi.db"), Path.Combine(bin, "Data", "schema.sql"));
             string links = Path.Combine(m_dir, "datalinks.ini");
-            // Enlist=false: under Mono, a WCF client call of another test may leave a completed ambient transaction on the thread
-            File.WriteAllText(links, "[Default]\nntusers=*\nCS=Provider=SQLOLEDB;" + Server.ConnectionString("UMAPI") + ";Enlist=false\n");
+            File.WriteAllText(links, "[Default]\nntusers=*\nCS=Provider=SQLOLEDB;" + Server.ConnectionString("UMAPI") + "\n");
             Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", links);
 
             // as an installation does: the first login to the empty database may add functions and the administrator

@@ -72,7 +72,7 @@ namespace Tests
             {
                 try
                 {
-                    File.WriteAllText(Path.Combine(dir, "links.ini"), "[Default]\nCS=Provider=SQLOLEDB;" + server.ConnectionString("UMAPI") + ";Enlist=false\n");
+                    File.WriteAllText(Path.Combine(dir, "links.ini"), "[Default]\nCS=Provider=SQLOLEDB;" + server.ConnectionString("UMAPI") + "\n");
                     Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", Path.Combine(dir, "links.ini"));
                     UMAPIUser first = new UMAPIUser();
                     first.Login("FNFIRST", "F1rstPassword");

@@ -37,7 +37,8 @@ namespace SqlServerStandIn
 
         public string ConnectionString(string database)
         {
-            return "Data Source=127.0.0.1," + Port + ";Initial Catalog=" + database + ";User ID=sa;Password=sa;";
+            // Enlist=false: under Mono, WCF channels of the same process may leave a completed ambient transaction scope on a thread
+            return "Data Source=127.0.0.1," + Port + ";Initial Catalog=" + database + ";User ID=sa;Password=sa;Enlist=false;";
         }
 
         void Init(string schemaFile)
