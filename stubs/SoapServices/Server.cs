@@ -25,15 +25,25 @@ namespace SoapServices
 
         public Server Start()
         {
-            _tiers.Open();
-            _commerce.Open();
+            OnOwnThread(() => { _tiers.Open(); _commerce.Open(); });
             return this;
         }
 
         public void Dispose()
         {
-            _tiers.Close();
-            _commerce.Close();
+            OnOwnThread(() => { _tiers.Close(); _commerce.Close(); });
+        }
+
+        // Mono's ServiceHost leaves a completed transaction scope on the thread that opens and closes it, which breaks
+        // later database calls of that thread in the host program: both are done on a thread of their own.
+        private static void OnOwnThread(Action action)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() => { try { action(); } catch (Exception e) { error = e; } });
+            thread.Start();
+            thread.Join();
+            if (error != null)
+                throw error;
         }
 
         public static void Main(string[] args)

@@ -37,8 +37,7 @@ namespace SqlServerStandIn
         public Engine(Server server)
         {
             srv = server;
-            // Enlist=N: when started inside another program, its threads' ambient transaction is not the stand-in's
-            Conn = new SqliteConnection("Data Source=" + server.DbFile + ";Version=3;Enlist=N;");
+            Conn = new SqliteConnection("Data Source=" + server.DbFile + ";Version=3;");
             Conn.Open();
             Exec("PRAGMA busy_timeout=15000");
         }

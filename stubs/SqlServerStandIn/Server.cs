@@ -37,8 +37,7 @@ namespace SqlServerStandIn
 
         public string ConnectionString(string database)
         {
-            // Enlist=false: under Mono, WCF channels of the same process may leave a completed ambient transaction scope on a thread
-            return "Data Source=127.0.0.1," + Port + ";Initial Catalog=" + database + ";User ID=sa;Password=sa;Enlist=false;";
+            return "Data Source=127.0.0.1," + Port + ";Initial Catalog=" + database + ";User ID=sa;Password=sa;";
         }
 
         void Init(string schemaFile)
