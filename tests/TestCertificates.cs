@@ -44,6 +44,8 @@ namespace Tests
             signed.AddReference(reference);
             signed.ComputeSignature();
             document.DocumentElement.AppendChild(document.ImportNode(signed.GetXml(), true));
+            // under Mono, finalizing a certificate no longer referenced clears its key, even while the key is in use
+            GC.KeepAlive(certificate);
         }
     }
 }
