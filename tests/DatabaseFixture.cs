@@ -21,11 +21,7 @@ namespace Tests
         public DatabaseFixture()
         {
             Directory.CreateDirectory(m_dir);
-            string bin = Path.GetDirectoryName(typeof(DatabaseFixture).Assembly.Location);
-            Server = SqlServerStandIn.Server.Start(0, Path.Combine(m_dir, "umapi.db"), Path.Combine(bin, "Data", "schema.sql"));
-            string links = Path.Combine(m_dir, "datalinks.ini");
-            File.WriteAllText(links, "[Default]\nntusers=*\nCS=Provider=SQLOLEDB;" + Server.ConnectionString("UMAPI") + "\n");
-            Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", links);
+            Server = StartServer(m_dir);
 
             // as an installation does: the first login to the empty database may add functions and the administrator
             UMAPIUser first = new UMAPIUser();
@@ -33,7 +29,7 @@ namespace Tests
             UMAPIDatabase database = Open(first);
             UMAPIFunctions functions = new UMAPIFunctions();
             functions.Open(database, first, 0);
-            functions.Import(Path.Combine(bin, "Data", "functions.xml"));
+            functions.Import(DataFile("functions.xml"));
             UMAPIUsers users = new UMAPIUsers();
             users.Open(database, first, "");
             UMAPIUser admin = new UMAPIUser();
@@ -44,6 +40,39 @@ namespace Tests
             admin.SecurityLevel = UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel1;
             admin.Password = AdminPassword;
             users.Add(admin);
+        }
+
+        public static string DataFile(string name)
+        {
+            return Path.Combine(Path.GetDirectoryName(typeof(DatabaseFixture).Assembly.Location), "Data", name);
+        }
+
+        /// <summary>Starts the stand-in on a new database in the folder and points the "CS" data link at it.</summary>
+        private static SqlServerStandIn.Server StartServer(string dir)
+        {
+            SqlServerStandIn.Server server = SqlServerStandIn.Server.Start(0, Path.Combine(dir, "umapi.db"), DataFile("schema.sql"));
+            string links = Path.Combine(dir, "datalinks.ini");
+            File.WriteAllText(links, "[Default]\nntusers=*\nCS=Provider=SQLOLEDB;" + server.ConnectionString("UMAPI") + "\n");
+            Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", links);
+            return server;
+        }
+
+        /// <summary>Runs the test on a new database of its own (in the folder it is given), then points the data link back.</summary>
+        public static void OnOwnDatabase(Action<string> test)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "umapi-own-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string links = Environment.GetEnvironmentVariable("REMOTECLIENT_DATALINKS");
+            try
+            {
+                using (StartServer(dir))
+                    test(dir);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", links);
+                try { Directory.Delete(dir, true); } catch { }
+            }
         }
 
         public int Execute(string sql, params object[] namesAndValues)

@@ -144,43 +144,29 @@ namespace Tests
         [Fact]
         public void EraseTablesEmptiesTheUserTables()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "umapi-erase-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string bin = Path.GetDirectoryName(typeof(DatabaseTests).Assembly.Location);
-            string links = Environment.GetEnvironmentVariable("REMOTECLIENT_DATALINKS");
-            using (SqlServerStandIn.Server server = SqlServerStandIn.Server.Start(0, Path.Combine(dir, "erase.db"), Path.Combine(bin, "Data", "schema.sql")))
+            DatabaseFixture.OnOwnDatabase(dir =>
             {
-                try
-                {
-                    File.WriteAllText(Path.Combine(dir, "links.ini"), "[Default]\nCS=Provider=SQLOLEDB;" + server.ConnectionString("UMAPI") + "\n");
-                    Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", Path.Combine(dir, "links.ini"));
-                    UMAPIUser first = new UMAPIUser();
-                    first.Login("DBFIRST", "F1rstPassword");
-                    UMAPIDatabase database = m_db.Open(first);
-                    UMAPIFunctions functions = new UMAPIFunctions();
-                    functions.Open(database, first, 0);
-                    functions.Import(Path.Combine(bin, "Data", "functions.xml"));
-                    UMAPIUsers users = new UMAPIUsers();
-                    users.Open(database, first, "");
-                    UMAPIUser user = new UMAPIUser();
-                    user.User = first;
-                    user.Code = "DBERASE";
-                    user.Active = "1";
-                    user.SecurityLevel = UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel1;
-                    users.Add(user);
-                    Assert.Equal(4, Convert.ToInt32(new Licence().ExecuteQuerySQL("SELECT COUNT(*) FROM UM_PROD_FUNCTION").Rows[0][0]));
-                    Assert.Equal(1, Convert.ToInt32(new Licence().ExecuteQuerySQL("SELECT COUNT(*) FROM UM_USERS").Rows[0][0]));
+                UMAPIUser first = new UMAPIUser();
+                first.Login("DBFIRST", "F1rstPassword");
+                UMAPIDatabase database = m_db.Open(first);
+                UMAPIFunctions functions = new UMAPIFunctions();
+                functions.Open(database, first, 0);
+                functions.Import(DatabaseFixture.DataFile("functions.xml"));
+                UMAPIUsers users = new UMAPIUsers();
+                users.Open(database, first, "");
+                UMAPIUser user = new UMAPIUser();
+                user.User = first;
+                user.Code = "DBERASE";
+                user.Active = "1";
+                user.SecurityLevel = UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel1;
+                users.Add(user);
+                Assert.Equal(4, Convert.ToInt32(new Licence().ExecuteQuerySQL("SELECT COUNT(*) FROM UM_PROD_FUNCTION").Rows[0][0]));
+                Assert.Equal(1, Convert.ToInt32(new Licence().ExecuteQuerySQL("SELECT COUNT(*) FROM UM_USERS").Rows[0][0]));
 
-                    database.EraseTables();
-                    Assert.Equal(0, Convert.ToInt32(new Licence().ExecuteQuerySQL("SELECT COUNT(*) FROM UM_PROD_FUNCTION").Rows[0][0]));
-                    Assert.Equal(0, Convert.ToInt32(new Licence().ExecuteQuerySQL("SELECT COUNT(*) FROM UM_USERS").Rows[0][0]));
-                }
-                finally
-                {
-                    Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", links);
-                }
-            }
-            try { Directory.Delete(dir, true); } catch { }
+                database.EraseTables();
+                Assert.Equal(0, Convert.ToInt32(new Licence().ExecuteQuerySQL("SELECT COUNT(*) FROM UM_PROD_FUNCTION").Rows[0][0]));
+                Assert.Equal(0, Convert.ToInt32(new Licence().ExecuteQuerySQL("SELECT COUNT(*) FROM UM_USERS").Rows[0][0]));
+            });
         }
     }
 }

@@ -64,45 +64,31 @@ namespace Tests
         public void FunctionsAddedToAnEmptyDatabaseExportAndImportBack()
         {
             // own database: the first login to an empty database may add functions at the root
-            string dir = Path.Combine(Path.GetTempPath(), "umapi-fn-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string bin = Path.GetDirectoryName(typeof(FunctionTests).Assembly.Location);
-            string links = Environment.GetEnvironmentVariable("REMOTECLIENT_DATALINKS");
-            using (SqlServerStandIn.Server server = SqlServerStandIn.Server.Start(0, Path.Combine(dir, "fn.db"), Path.Combine(bin, "Data", "schema.sql")))
+            DatabaseFixture.OnOwnDatabase(dir =>
             {
-                try
-                {
-                    File.WriteAllText(Path.Combine(dir, "links.ini"), "[Default]\nCS=Provider=SQLOLEDB;" + server.ConnectionString("UMAPI") + "\n");
-                    Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", Path.Combine(dir, "links.ini"));
-                    UMAPIUser first = new UMAPIUser();
-                    first.Login("FNFIRST", "F1rstPassword");
-                    UMAPIFunctions root = Open(first, 0);
-                    UMAPIFunction f = (UMAPIFunction)root.Create();
-                    f.Initialize(first.Database, first, 5, 0, "", "");
-                    f.Description = "Treasury";
-                    root.Add(f);
-                    UMAPIFunctions children = (UMAPIFunctions)((UMAPIFunction)root["5"]).Functions;
-                    UMAPIFunction child = (UMAPIFunction)children.Create();
-                    child.Initialize(first.Database, first, 51, 5, "", "");
-                    child.Description = "Cash";
-                    children.Add(child);
+                UMAPIUser first = new UMAPIUser();
+                first.Login("FNFIRST", "F1rstPassword");
+                UMAPIFunctions root = Open(first, 0);
+                UMAPIFunction f = (UMAPIFunction)root.Create();
+                f.Initialize(first.Database, first, 5, 0, "", "");
+                f.Description = "Treasury";
+                root.Add(f);
+                UMAPIFunctions children = (UMAPIFunctions)((UMAPIFunction)root["5"]).Functions;
+                UMAPIFunction child = (UMAPIFunction)children.Create();
+                child.Initialize(first.Database, first, 51, 5, "", "");
+                child.Description = "Cash";
+                children.Add(child);
 
-                    string file = Path.Combine(dir, "export.xml");
-                    Open(first, 0).Export(file);
-                    Open(first, 0).Remove("5");
-                    Assert.Equal(0, Open(first, 0).Count);
-                    Open(first, 0).ImportEx(file, "CS");
-                    UMAPIFunction imported = (UMAPIFunction)Open(first, 5)["51"];
-                    Assert.Equal("Cash", imported.Description);
-                    Assert.Equal(5, imported.Parent);
-                    Assert.Equal("Treasury", ((UMAPIFunction)Open(first, 0)["5"]).Description);
-                }
-                finally
-                {
-                    Environment.SetEnvironmentVariable("REMOTECLIENT_DATALINKS", links);
-                }
-            }
-            try { Directory.Delete(dir, true); } catch { }
+                string file = Path.Combine(dir, "export.xml");
+                Open(first, 0).Export(file);
+                Open(first, 0).Remove("5");
+                Assert.Equal(0, Open(first, 0).Count);
+                Open(first, 0).ImportEx(file, "CS");
+                UMAPIFunction imported = (UMAPIFunction)Open(first, 5)["51"];
+                Assert.Equal("Cash", imported.Description);
+                Assert.Equal(5, imported.Parent);
+                Assert.Equal("Treasury", ((UMAPIFunction)Open(first, 0)["5"]).Description);
+            });
         }
 
         [Fact]
