@@ -99,7 +99,7 @@ namespace Tests
             m_db.Open(admin);
             string tag = "AUDDB" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
             UMAPIAudit audit = new UMAPIAudit(admin);
-            audit.AddDatabaseInfoLog(tag, "create.sql", "CREATE TABLE T (A INT)", "line one\r\n-----\r\nCREATE LOGIN x WITH PASSWORD = 'secret'", "BLEs.Database.ScriptInterpreterSqlCmd", null);
+            audit.AddDatabaseInfoLog(tag, "create.sql", "CREATE TABLE T (A INT)", "line one\r\n-----\r\nCREATE LOGIN x WITH PASSWORD = 'secret'\r\nconnect user/pass@db", "BLEs.Database.ScriptInterpreterSqlCmd", null);
             long id = Convert.ToInt64(m_db.Scalar("SELECT ID FROM UM_AUDIT WHERE DESCRIPTION = @d AND CATEGORY = N'Database'", "@d", tag));
 
             string name = "", size = "", interpreter = "", provider = "", version = "", source = "", log = "", script = "";
@@ -109,7 +109,7 @@ namespace Tests
             Assert.Equal(script.Length.ToString(), size);
             Assert.Equal("SqlCmd.exe", interpreter);
             Assert.Equal("SYSTEM.DATA.SQLCLIENT", provider);
-            Assert.Equal("line one\r\n" + new string('-', 50) + "\r\nCREATE LOGIN x WITH PASSWORD = '*****'", log);
+            Assert.Equal("line one\r\n" + new string('-', 50) + "\r\nCREATE LOGIN x WITH PASSWORD = '*****'\r\nconnect user/*****@db", log);
 
             List<UMAPIAudit.Filter> filters = Filters("DESCRIPTION", tag);
             MemoryStream stream = new MemoryStream();

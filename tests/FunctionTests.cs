@@ -77,13 +77,26 @@ namespace Tests
                 UMAPIFunction child = (UMAPIFunction)children.Create();
                 child.Initialize(first.Database, first, 51, 5, "", "");
                 child.Description = "Cash";
+                child.FnctInfo = "cash-info";
                 children.Add(child);
+                // a new login reads the info back, and Update keeps it
+                UMAPIUser again = new UMAPIUser();
+                again.Login("FNFIRST", "F1rstPassword");
+                UMAPIFunction cash = (UMAPIFunction)Open(again, 5)["51"];
+                Assert.Equal("cash-info", cash.FnctInfo);
+                cash.Update();
+                Assert.Equal("cash-info", ((UMAPIFunction)Open(again, 5)["51"]).FnctInfo);
 
                 string file = Path.Combine(dir, "export.xml");
                 Open(first, 0).Export(file);
                 Open(first, 0).Remove("5");
-                Assert.Equal(0, Open(first, 0).Count);
-                Open(first, 0).ImportEx(file, "CS");
+                UMAPIFunctions session = Open(first, 0);
+                Assert.Equal(0, session.Count);
+                session.ImportEx(file, "CS");
+                // the importing session sees its import
+                UMAPIFunctions imports = new UMAPIFunctions();
+                imports.Open(first.Database, first, 0);
+                Assert.Equal(1, imports.Count);
                 UMAPIFunction imported = (UMAPIFunction)Open(first, 5)["51"];
                 Assert.Equal("Cash", imported.Description);
                 Assert.Equal(5, imported.Parent);

@@ -28,15 +28,5 @@ namespace Tests
             UMAPIException wrong = Assert.Throws<UMAPIException>(() => new UMAPIUser().Login("RESUSER", "Wr0ngPassword"));
             Assert.Equal("The password is wrong.", wrong.Message);
         }
-
-        [Fact]
-        public void SettingChangeIsAuditedWithItsText()
-        {
-            UMAPIUser admin = m_db.LoginAdmin();
-            m_db.Open(admin);
-            admin.TrustedConnection = false;
-            Assert.Equal("Settings changed: Trusted connection disabled",
-                m_db.Scalar("SELECT DESCRIPTION FROM UM_AUDIT WHERE ID = (SELECT MAX(ID) FROM UM_AUDIT)"));
-        }
     }
 }

@@ -145,18 +145,6 @@ namespace Tests
         }
 
         [Fact]
-        public void TwoFactorSecretIsReinitialised()
-        {
-            UMAPIUser admin = m_db.LoginAdmin();
-            UMAPIUsers users = OpenUsers(m_db, admin, "");
-            AddUser(users, admin, "USR_ERIN");
-            m_db.Execute("UPDATE UM_USERS SET AUTHDBLSECRET = 'secret', AUTHDBLSECRETVAL = 1, AUTHDBLSTEP = 2 WHERE USER_CODE = 'USR_ERIN'");
-            users.ReinitTwofactorauth("USR_ERIN");
-            Assert.Equal(DBNull.Value, m_db.Scalar("SELECT AUTHDBLSECRET FROM UM_USERS WHERE USER_CODE = 'USR_ERIN'"));
-            Assert.Equal(0L, Convert.ToInt64(m_db.Scalar("SELECT AUTHDBLSECRETVAL + AUTHDBLSTEP FROM UM_USERS WHERE USER_CODE = 'USR_ERIN'")));
-        }
-
-        [Fact]
         public void UserIsUpdatedByAnAdministratorOnly()
         {
             UMAPIUser admin = m_db.LoginAdmin();

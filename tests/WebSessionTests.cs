@@ -114,8 +114,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// PreLoginX509's challenge for the certificate. The directory check that follows cannot run under Mono (DESIGN.md:
-        /// AD/LDAP), so the session it recorded is marked started as a directory holding the certificate leaves it.
+        /// PreLoginX509's challenge for the certificate. The directory check that follows cannot run under Mono (Mono has
+        /// no LDAP), so the session it recorded is marked started as a directory holding the certificate leaves it.
         /// </summary>
         private string PreLogin(string user, X509Certificate2 certificate)
         {

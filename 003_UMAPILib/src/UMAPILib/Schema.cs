@@ -23,7 +23,7 @@ namespace UMAPILib
       string l_Message = message.ToUpper();
       if (l_Message.Contains("CONNECT "))
       {
-        System.Text.RegularExpressions.Regex l_regexConnect = new System.Text.RegularExpressions.Regex("CONNECT [^/]*/(?<pass>[^@]*)@.*");
+        System.Text.RegularExpressions.Regex l_regexConnect = new System.Text.RegularExpressions.Regex("CONNECT [^/]*/(?<pass>[^@]*)@.*", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
         if (l_regexConnect.IsMatch(message))
         {
           System.Text.RegularExpressions.Match l_match = l_regexConnect.Match(message);

@@ -752,6 +752,7 @@ namespace UMAPILib
 					l_pFunctions.m_Code = int.Parse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_FUNCTION_CODE]].ToString());
 					int.TryParse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_PARENT_FUNCTION]].ToString(),out l_pFunctions.m_Parent);
 					l_pFunctions.setXmlDescription(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_DESCRIPTION]].ToString());
+					l_pFunctions.m_Info = recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_MOREINFO]].ToString();
 					int.TryParse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_DISPLAY_ORDER]].ToString(),out l_pFunctions.m_DisplayOrder);
 					
 					m_Functions[i++] = l_pFunctions;

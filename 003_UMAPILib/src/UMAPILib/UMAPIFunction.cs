@@ -311,6 +311,7 @@ namespace UMAPILib
                 }
 
 
+                m_pDatabase.RazFunctionMap();
                 CommitTransaction();
             }
             catch (Exception e) { RollbackTransaction(); throw e; }
