@@ -13,6 +13,15 @@ namespace Tests
         /// <summary>A self-signed certificate and its private key, as a PKCS#12 file's bytes under the password.</summary>
         public static byte[] CreatePfx(string subject, string password)
         {
+            // under Mono, about one key in a hundred (a part of it with a leading zero byte) loads without its private key: make another
+            byte[] bytes;
+            do bytes = TryCreatePfx(subject, password);
+            while (!new X509Certificate2(bytes, password).HasPrivateKey);
+            return bytes;
+        }
+
+        private static byte[] TryCreatePfx(string subject, string password)
+        {
             RSA key = new RSACryptoServiceProvider(2048);
             X509CertificateBuilder builder = new X509CertificateBuilder(3)
             {
