@@ -89,6 +89,11 @@ namespace Tests
 
                 string file = Path.Combine(dir, "export.xml");
                 Open(first, 0).Export(file);
+                // importing over the existing function keeps its info
+                Open(first, 0).ImportEx(file, "CS");
+                UMAPIUser reimported = new UMAPIUser();
+                reimported.Login("FNFIRST", "F1rstPassword");
+                Assert.Equal("cash-info", ((UMAPIFunction)Open(reimported, 5)["51"]).FnctInfo);
                 Open(first, 0).Remove("5");
                 UMAPIFunctions session = Open(first, 0);
                 Assert.Equal(0, session.Count);
@@ -110,6 +115,7 @@ namespace Tests
             UMAPIUser admin = m_db.LoginAdmin();
             // Import recorded the version of tests/Data/functions.xml, not a licence key
             Assert.Equal("1.0", m_db.Scalar("SELECT PROPERTIES FROM XL_CONFIGURATION WHERE APPLICATION = N'UM_FUN_KEY'"));
+            Assert.Contains("UM_FUN_KEY;", new UMAPICheckKeys("").GetKeysString());
             UMAPIFunctions functions = Open(admin, 0);
             Assert.False(functions.CheckKeys());
             Assert.False(functions.CheckKeysEx("CS"));

@@ -91,7 +91,7 @@ namespace UMAPILib
         public String GetKeysString()
         {
             String strQuery = " SELECT ";
-			strQuery += Schema.TBL_XL_CONFIGURATION.COL_PROPERTIES; 
+			strQuery += Schema.TBL_XL_CONFIGURATION.COL_APPLICATION; 
 			strQuery += " FROM " + Schema.TBL_XL_CONFIGURATION.Name;
 			strQuery += " WHERE ";
 			strQuery += Schema.TBL_XL_CONFIGURATION.COL_APPLICATION + " LIKE 'UM_____KEY' ";

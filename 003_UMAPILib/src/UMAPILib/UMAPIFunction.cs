@@ -283,6 +283,7 @@ namespace UMAPILib
                     else
                         FunctionDesc.m_Parent = int.Parse(resultRow[Schema.TBL_UMAPI_FUNCTIONS.COL_PARENT_FUNCTION].ToString());
                     FunctionDesc.setXmlDescription(resultRow[Schema.TBL_UMAPI_FUNCTIONS.COL_DESCRIPTION].ToString());
+                    FunctionDesc.m_Info = resultRow[Schema.TBL_UMAPI_FUNCTIONS.COL_MOREINFO].ToString();
                     FunctionHashTable[FunctionDesc.m_Code] = FunctionDesc;
                 }
                 //--------------------------
