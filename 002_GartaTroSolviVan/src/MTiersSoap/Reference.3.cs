@@ -236,7 +236,7 @@ namespace GartaTro.SolviVan.MTiersSoap {
         SPC_FRP_1000 = 100000061,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        SPC_Paie = 100000061,
+        SPC_Paie = 100000062,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SPC_100 = 100000063,
