@@ -12,6 +12,7 @@ using System.Net;
 using GartaTro.SolviVan.MTiersSoap;
 using GartaTro.SolviVan.MCommerceSoap;
 using System.Runtime.InteropServices;
+using System.ServiceModel;
 
 namespace GartaTro.SolviVan
 {
@@ -76,13 +77,15 @@ namespace GartaTro.SolviVan
 		{
 			EbicsTS = false;
 			Inactif = false;
+			SMCommerceClient smclientcommerce = null;
+			SMTiersClient smclienttiers = null;
 			try
 			{
 				bool serialnumberok = false;
 				bool facturenumberok = false;
 				string request;
-				var smclientcommerce = new SMCommerceClient();
-				var smclienttiers = new SMTiersClient();
+				smclientcommerce = new SMCommerceClient();
+				smclienttiers = new SMTiersClient();
 				if (!bSFBLicence)
 					throw new Exception("Le provisionnement via Octave n'est pas possible !");
 				if (b1000Compatibility)
@@ -171,7 +174,29 @@ namespace GartaTro.SolviVan
 			{
 				throw ex;
 			}
+			finally
+			{
+				CloseClient(smclientcommerce);
+				CloseClient(smclienttiers);
+			}
 			return 0;
+		}
+
+		private static void CloseClient(ICommunicationObject client)
+		{
+			if (client == null)
+				return;
+			try
+			{
+				if (client.State == CommunicationState.Faulted)
+					client.Abort();
+				else
+					client.Close();
+			}
+			catch (Exception)
+			{
+				client.Abort();
+			}
 		}
 
 
@@ -184,9 +209,10 @@ namespace GartaTro.SolviVan
 		{
 			EbicsTS = false;
 			Inactif = false;
+			SMTiersClient smclienttiers = null;
 			try
 			{
-				var smclienttiers = new SMTiersClient();
+				smclienttiers = new SMTiersClient();
 				if (!bSFBLicence)
 					throw new Exception("Le provisionnement via Octave n'est pas possible !");
 				var monTiers = smclienttiers.GetTiersByTiersCodeTiers(octaveid, TypeTiersEntity.Simple);
@@ -220,6 +246,10 @@ namespace GartaTro.SolviVan
 			{
 				_LastException = ex.Message;
 			}
+			finally
+			{
+				CloseClient(smclienttiers);
+			}
 			return false;
 		}
 
@@ -233,9 +263,10 @@ namespace GartaTro.SolviVan
 		{
 			EbicsTS = false;
 			Inactif = false;
+			SMTiersClient smclienttiers = null;
 			try
 			{
-				var smclienttiers = new SMTiersClient();
+				smclienttiers = new SMTiersClient();
 				if (!bSFBLicence)
 					throw new Exception("L'interrogation d'Octave n'est pas possible !");
 				var monTiers = smclienttiers.GetTiersByTiersCodeTiers(octaveid, TypeTiersEntity.Simple);
@@ -281,6 +312,10 @@ namespace GartaTro.SolviVan
 			catch (Exception ex)
 			{
 				_LastException = ex.Message;
+			}
+			finally
+			{
+				CloseClient(smclienttiers);
 			}
 			return false;
 		}
