@@ -149,9 +149,10 @@ namespace UMAPILib
                     }
                     catch (Exception e)
                     {
-                        searchState = SearchState.Finished;
+                        searchState = SearchState.UserDomainTrustedDomains;
                         Tracer.Trace(Tracer.LogMsgLevel.elmlError, string.Format("ADDomains.GetNext - ComputerDomain failed: '{0}' - '{1}'", e.Source, e.Message));
                         currentDomain = null;
+                        goto case SearchState.UserDomainTrustedDomains;
                     }
                 }
                 break;
@@ -309,8 +310,10 @@ namespace UMAPILib
                                         // This throws when the trusted forest cannot be contacted;
                                         // the catch logs it and, while entries remain, loops on to
                                         // the next one.
-                                        Forest forestInfo = Forest.GetForest(itemContext);
-                                        trustedDomains.AddRange(forestInfo.Domains);
+                                        using (Forest forestInfo = Forest.GetForest(itemContext))
+                                        {
+                                            trustedDomains.AddRange(forestInfo.Domains);
+                                        }
                                         if (trustedDomains.Count > 0)
                                         {
                                             break;
