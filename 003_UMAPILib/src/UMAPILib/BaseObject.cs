@@ -87,7 +87,11 @@ namespace UMAPILib
 					//Otherwise = WebService connection
 					//
 					if (m_Workgroup == "")
+					{
+						oCache = new CCSCacheClass();
 						schema = oCache.GetEx("", "CS", enRetValueType.atCatalog);
+						oCache.Close();
+					}
 					else
 						schema = m_WorkgroupInitialCatalog;
 					AlterOracleSession(m_connection.Connection, schema);
@@ -131,12 +135,16 @@ namespace UMAPILib
 				return new string[0];
 
 			FileInfo fileTns = new FileInfo(homePath + "\\network\\ADMIN\\tnsnames.ora");
+			if (!fileTns.Exists)
+				return new string[0];
 			StreamReader file = fileTns.OpenText();
 			string content = null;
 			int i = 0, n1 = 0, n2 = 0;
 			string line = "";
 			ArrayList list = new ArrayList();
 
+			try
+			{
 			do
 			{
 				content = file.ReadLine();
@@ -181,7 +189,11 @@ namespace UMAPILib
 				}
 			}
 			while (content != null);
-			file.Close();
+			}
+			finally
+			{
+				file.Close();
+			}
 
 			string[] result = new string[list.Count];
 			list.CopyTo(result);
@@ -755,6 +767,7 @@ namespace UMAPILib
             }
             finally
             {
+                m_connection.Transaction = null;
                 m_connection.Connection.Close();
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "ado connection closed.");
             }
@@ -815,7 +828,7 @@ namespace UMAPILib
             DateTime serverDt = DateTime.Parse(ExecuteQuerySQL(sqlCmd).Rows[0]["DT"].ToString()); 
             //if date difference greater than 10 seconds, we need to adapt the datetime
             TimeSpan ts = DateTime.Now - serverDt;
-            if (ts.TotalSeconds > 10)
+            if (Math.Abs(ts.TotalSeconds) > 10)
             {
                 return localDateTime - ts; 
             }
@@ -841,7 +854,7 @@ namespace UMAPILib
             DateTime serverDt = DateTime.Parse(ExecuteQuerySQL(sqlCmd).Rows[0]["DT"].ToString()); 
             //if date difference greater than 10 seconds, we need to adapt the datetime
             TimeSpan ts = DateTime.Now - serverDt;
-            if (ts.TotalSeconds > 10)
+            if (Math.Abs(ts.TotalSeconds) > 10)
             {
                 return serverDateTime + ts; 
             }
@@ -905,6 +918,8 @@ namespace UMAPILib
                     }
                     catch(Exception e)
                     {
+                        m_WorkgroupCs = "";
+                        m_WorkgroupInitialCatalog = "";
                         Tracer.Trace(Tracer.LogMsgLevel.elmlError, "Can't find CS link for workgroup {0} : {1} ", m_Workgroup, e.Message);
                     }
 
