@@ -399,11 +399,12 @@ namespace UMAPILib
 
         public static bool SSLCertificateCheckServerCallback(LdapConnection connection, X509Certificate certificate)
         {
+            X509Store store = null;
             try
             {
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "SSLCertificateCheckServerCallback: About to search for certificate issued to '{0}' by '{1}'.", new Object[] { certificate.GetName(), certificate.Issuer });
 
-                X509Store store = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
+                store = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
                 store.Open(OpenFlags.OpenExistingOnly);
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "SSLCertificateCheckServerCallback: Opened certificate storage '{0}' for '{1}'.", new Object[] { store.Name, store.Location });
 
@@ -439,6 +440,11 @@ namespace UMAPILib
                 Tracer.Trace(Tracer.LogMsgLevel.elmlError, String.Format("SSLCertificateCheckServerCallback: {0} '{1}'", e.GetType(), e.Message));
                 return false;
             }
+            finally
+            {
+                if (null != store)
+                    store.Close();
+            }
 
             Tracer.Trace(Tracer.LogMsgLevel.elmlInfo, "SSLCertificateCheckServerCallback: The received certificate does not matche any stored on the local machine.");
             return false;
@@ -470,6 +476,7 @@ namespace UMAPILib
                 return false;
             }
 
+            connection.Dispose();
             return true;
         }
 
@@ -499,6 +506,7 @@ namespace UMAPILib
                 return false;
             }
 
+            connection.Dispose();
             return true;
         }
 
@@ -604,6 +612,7 @@ namespace UMAPILib
             {
                 Tracer.Trace(Tracer.LogMsgLevel.elmlError, string.Format("BindToLDAP: Bind failed. {0} '{1}'", e.GetType(), e.Message));
                 exception = e;
+                connection.Dispose();
                 return null;
             }
         }
@@ -864,6 +873,8 @@ namespace UMAPILib
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, string.Format("NTSecurity.GetShortDomainName. DirectoryEntry: '{0}'", directoryEntry.Name));
 
                 LdapConnection retrievalConnection = new LdapConnection(controller.Name);
+                using (controller)
+                using (directoryEntry)
                 using (retrievalConnection)
                 {
                     string entryDN = "";
@@ -1161,6 +1172,11 @@ namespace UMAPILib
                             try
                             {
                                 directorySearcher.SearchRoot = domain.GetDirectoryEntry();
+                                if (resCollection != null)
+                                {
+                                    resCollection.Dispose();
+                                    resCollection = null;
+                                }
                                 resCollection = directorySearcher.FindAll();
                             }
                             catch
@@ -1455,7 +1471,7 @@ namespace UMAPILib
 
                                 response = (SearchResponse)connection.SendRequest(searchRequest);
 
-                                if (0 != response.Entries.Count)
+                                if (0 != response.Entries.Count && null != response.Entries[0].Attributes[CustomLDAPServerGroupMemberAttribute])
                                 {
                                     //can be only one member attribute per group entry
                                     for (int i = 0; i < response.Entries[0].Attributes[CustomLDAPServerGroupMemberAttribute].Count; i++)
@@ -1648,16 +1664,18 @@ namespace UMAPILib
         {
             try
             {
-                DirectoryEntry entry = GetUserDirectoryEntry(sDomain, sUser, sOld, authenticationType);
-                entry.Invoke("ChangePassword",new object[] {sOld,sNew});
-                entry.Dispose();
+                using (DirectoryEntry entry = GetUserDirectoryEntry(sDomain, sUser, sOld, authenticationType))
+                {
+                    entry.Invoke("ChangePassword",new object[] {sOld,sNew});
+                }
                 User = sUser;
                 Domain = sDomain;
                 Password = sNew;
                 return true;
             }
-            catch
+            catch (Exception e)
             {
+                Tracer.Trace(Tracer.LogMsgLevel.elmlError, string.Format("CNTSecurity.ChangeNTPassword failed: '{0}' - '{1}'", e.GetType(), e.Message));
                 return false;
             }
         }
