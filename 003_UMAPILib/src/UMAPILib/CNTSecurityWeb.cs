@@ -548,12 +548,13 @@ namespace UMAPILib
 
         public bool SSLCertificateCheckServerCallback(LdapConnection connection, X509Certificate certificate)
         {
+            X509Store ldaps = null;
             try
             {
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,
                     "SSLCertificateCheckServerCallback: About to search for certificate issued to '{0}' by '{1}'.",
                     certificate.GetName(), certificate.Issuer);
-                X509Store ldaps = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
+                ldaps = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
                 ldaps.Open(OpenFlags.OpenExistingOnly);
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,
                     "SSLCertificateCheckServerCallback: Opened certificate storage '{0}' for '{1}'.",
@@ -590,6 +591,11 @@ namespace UMAPILib
                     String.Format("SSLCertificateCheckServerCallback: {0} '{1}'", exception.GetType(), exception.Message));
                 return false;
             }
+            finally
+            {
+                if (ldaps != null)
+                    ldaps.Close();
+            }
             Tracer.Trace(Tracer.LogMsgLevel.elmlInfo, "SSLCertificateCheckServerCallback: The received certificate does not matche any stored on the local machine.");
             return false;
         }
@@ -619,6 +625,7 @@ namespace UMAPILib
                 }
                 return false;
             }
+            connection.Dispose();
             return true;
         }
         public void CheckLDAPObjects(string serverHost,
@@ -798,6 +805,7 @@ namespace UMAPILib
                 Tracer.Trace(Tracer.LogMsgLevel.elmlError,
                                 String.Format("BindToLDAP: Bind failed. {0} '{1}'", e.GetType(), e.Message));
                 exception = e;
+                connection.Dispose();
                 return null;
             }
         }
@@ -878,8 +886,15 @@ namespace UMAPILib
                                                              sDomain + "\\" + sUser,
                                                              sPassword,
                                                              AuthenticationTypes.Secure);
-                DirectoryEntry userEntry = container.Children.Find(sUser, "user");
-                container.Dispose();
+                DirectoryEntry userEntry;
+                try
+                {
+                    userEntry = container.Children.Find(sUser, "user");
+                }
+                finally
+                {
+                    container.Dispose();
+                }
 
                 return userEntry;
             }
@@ -1039,6 +1054,8 @@ namespace UMAPILib
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, string.Format("NTSecurity.GetShortDomainName. DirectoryEntry: '{0}'", dce.Name));
                 LdapConnection connection = new LdapConnection(dc.Name);
 
+                using (dc)
+                using (dce)
                 using (connection)
                 {
                     string forestDN = "";
@@ -1318,6 +1335,11 @@ namespace UMAPILib
                                 try
                                 {
                                     ds.SearchRoot = domain.GetDirectoryEntry();
+                                    if (SRC != null)
+                                    {
+                                        SRC.Dispose();
+                                        SRC = null;
+                                    }
                                     SRC = ds.FindAll();
                                 }
                                 catch { Tracer.Trace("Search on '{0}' failed", domain.Name); }
@@ -1615,7 +1637,7 @@ namespace UMAPILib
                                     );
 
                                 searchResponse = (SearchResponse)connection.SendRequest(searchRequest);
-                                if (searchResponse.Entries.Count != 0)
+                                if (searchResponse.Entries.Count != 0 && searchResponse.Entries[0].Attributes[CustomLDAPServerGroupMemberAttribute] != null)
                                     for (int i = 0; i < searchResponse.Entries[0].Attributes[CustomLDAPServerGroupMemberAttribute].Count; i++)
                                     {
                                         searchRequest = new SearchRequest
@@ -1697,7 +1719,7 @@ namespace UMAPILib
                         while (0 != groups.Count)
                         {
                             ds.Filter = "(&(|(objectClass=group)(objectClass=user))(memberOf=" + EscapeLdapFilterValue(groups.Pop()) + "))";
-                            SearchResultCollection sr2 = ds.FindAll();
+                            using (SearchResultCollection sr2 = ds.FindAll())
                             foreach (SearchResult s in sr2)
                             {
                                 String sDN = s.Properties["distinguishedname"][0].ToString();
@@ -1794,8 +1816,14 @@ namespace UMAPILib
             try
             {
                 DirectoryEntry deUser = GetUserDirectoryEntry(sDomain, sUser, sOld, authenticationType);
-                deUser.Invoke("ChangePassword", new Object[] { sOld, sNew });
-                deUser.Dispose();
+                try
+                {
+                    deUser.Invoke("ChangePassword", new Object[] { sOld, sNew });
+                }
+                finally
+                {
+                    deUser.Dispose();
+                }
 
                 User = sUser;
                 Domain = sDomain;
