@@ -207,9 +207,11 @@ namespace UMAPILib
                     else
                     {
 
-                        SHA1CryptoServiceProvider pSHA = new SHA1CryptoServiceProvider();
-                        byte[] b = Encoding.ASCII.GetBytes(rawPassword);
-                        hash = Convert.ToBase64String(pSHA.ComputeHash(b));
+                        using (SHA1CryptoServiceProvider pSHA = new SHA1CryptoServiceProvider())
+                        {
+                            byte[] b = Encoding.ASCII.GetBytes(rawPassword);
+                            hash = Convert.ToBase64String(pSHA.ComputeHash(b));
+                        }
                     }
                 }
                 catch (Exception e)
@@ -386,10 +388,12 @@ namespace UMAPILib
 		/// <returns>Salted password hash</returns>
 		private static string CreateSaltedHash(byte[] salt, string hash)
 		{
-			Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(hash, salt, HASH_ITERATIONS);
-			byte[] b = pbkdf2.GetBytes(HASH_LENGTH);
-			pbkdf2.Reset();
-			return Convert.ToBase64String(b);
+			using (Rfc2898DeriveBytes pbkdf2 = new Rfc2898DeriveBytes(hash, salt, HASH_ITERATIONS))
+			{
+				byte[] b = pbkdf2.GetBytes(HASH_LENGTH);
+				pbkdf2.Reset();
+				return Convert.ToBase64String(b);
+			}
 		}
 
 		/// <summary>
