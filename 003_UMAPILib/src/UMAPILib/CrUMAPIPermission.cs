@@ -508,7 +508,8 @@ namespace UMAPILib
                         sDesc.m_UserSecurityLevel1 = pPermission.UserSecurityLevel1;
                         sDesc.m_UserSecurityLevel2 = pPermission.UserSecurityLevel2;
 
-                        sDesc.m_Status = pPermission.Status;
+                        UMAPIPermissionDesc pPermissionDesc = pPermission as UMAPIPermissionDesc;
+                        sDesc.m_Status = (pPermissionDesc != null) ? pPermissionDesc.m_Status : pPermission.Status;
 
                         sDesc.m_WarningChildClosed = pPermission.WarningChildClosed;
                         sDesc.m_IsNode = pPermission.IsNode;
