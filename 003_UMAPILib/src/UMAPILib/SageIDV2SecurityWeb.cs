@@ -49,7 +49,7 @@ namespace UMAPILib
         /// <summary>
         /// Parsed discovery document, which JavaScriptSerializer returns as a string-keyed
         /// dictionary and which is read by indexer. It stays null until the first SetIdpConfig
-        /// call, and that null is what tells SetIdpConfig whether to download.
+        /// call, and that null, or an empty key set text, is what tells SetIdpConfig whether to download.
         /// </summary>
         private dynamic m_IdpJsonConfig = null;
         /// <summary>
@@ -145,10 +145,12 @@ namespace UMAPILib
                     if (resp.StatusCode == HttpStatusCode.BadRequest)
                     {                        
                         sError = new System.IO.StreamReader(resp.GetResponseStream()).ReadToEnd();
+                        resp.Close();
                     }
                     else
                     {
                         sError = "HTTP STATUS CODE : [" + resp.StatusCode.ToString() + "] HTTP STATUS DESC :[" + resp.StatusDescription+"]";
+                        resp.Close();
                         m_umapiuser.SystemAudit.AddSystemErrorLog(sError);
                         throw new Exception(sError);
                     }
@@ -217,10 +219,12 @@ namespace UMAPILib
                     if (resp.StatusCode == HttpStatusCode.BadRequest)
                     {
                         sError = new System.IO.StreamReader(resp.GetResponseStream()).ReadToEnd();
+                        resp.Close();
                     }
                     else
                     {
                         sError = "HTTP STATUS CODE : [" + resp.StatusCode.ToString() + "] HTTP STATUS DESC :[" + resp.StatusDescription + "]";
+                        resp.Close();
                         m_umapiuser.SystemAudit.AddSystemErrorLog(sError);
                         throw new Exception(sError);
                     }
@@ -285,10 +289,12 @@ namespace UMAPILib
                     if (resp.StatusCode == HttpStatusCode.BadRequest)
                     {
                         sError = new System.IO.StreamReader(resp.GetResponseStream()).ReadToEnd();
+                        resp.Close();
                     }
                     else
                     {
                         sError = "HTTP STATUS CODE : [" + resp.StatusCode.ToString() + "] HTTP STATUS DESC :[" + resp.StatusDescription + "]";
+                        resp.Close();
                         m_umapiuser.SystemAudit.AddSystemErrorLog(sError);
                         throw new Exception(sError);
                     }
@@ -310,7 +316,7 @@ namespace UMAPILib
                 // The claim is an array of profile dictionaries, and each one is scanned entry by
                 // entry. If several profiles hold an "email", the last one read wins: with
                 // profiles [{email:a},{email:b}] the result is b.
-                foreach (dynamic k in lJson_Result["https://sage.com/sci/profiles"])
+                foreach (dynamic k in (lJson_Result.ContainsKey("https://sage.com/sci/profiles") ? lJson_Result["https://sage.com/sci/profiles"] : new object[0]))
                 {
                     foreach (dynamic dic in k)
                     {
@@ -388,13 +394,14 @@ namespace UMAPILib
         }
         /// <summary>
         /// Writes the provider's endpoints, issuer and key set into the stored settings, with an
-        /// audit entry for each. The documents are downloaded only while m_IdpJsonConfig is null. A
-        /// later call on the same instance rewrites the cached values without fetching them again.
+        /// audit entry for each. The documents are downloaded only while m_IdpJsonConfig is null or
+        /// the key set text is empty. A later call on the same instance rewrites the cached values
+        /// without fetching them again.
         /// </summary>
         public void SetIdpConfig()
         {
             //1. reconstruction of openidconnect config 
-            if (m_IdpJsonConfig == null)
+            if (m_IdpJsonConfig == null || string.IsNullOrEmpty(m_JsonWebKeyConfig))
             {   //load config first time, from solvivan portal
                 // The order is required, because the key set address is read from the discovery
                 // document that the first call loads.
