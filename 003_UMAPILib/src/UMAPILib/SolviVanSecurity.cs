@@ -204,11 +204,34 @@ namespace UMAPILib
 
             signedXml.LoadXml((XmlElement)signatuteNodes[0]);
 
+            // The signature must cover the root element, since the whole document is bound later.
+            if (!SignatureCoversRoot(signedXml, tokenXml.DocumentElement))
+                throw new Exception("Token signature does not cover the whole token.");
+
             // Passing true checks the signature only against the certificate's public key, without
             // building a chain here; the store lookup already returns only certificates that pass
             // validation.
             if (!signedXml.CheckSignature(GalsaRelIdentityRootCertificate, true))
                 throw new Exception("Invalid token signature.");
+        }
+
+        private static bool SignatureCoversRoot(SignedXml signedXml, XmlElement root)
+        {
+            if (root == null)
+                return false;
+            foreach (Reference reference in signedXml.SignedInfo.References)
+            {
+                string uri = reference.Uri;
+                if (uri == string.Empty || uri == "#xpointer(/)")
+                    return true;
+                if (uri != null && uri.Length > 1 && uri[0] == '#')
+                {
+                    string id = uri.Substring(1);
+                    if (root.GetAttribute("Id") == id || root.GetAttribute("ID") == id || root.GetAttribute("id") == id)
+                        return true;
+                }
+            }
+            return false;
         }
         
         /// <summary>
