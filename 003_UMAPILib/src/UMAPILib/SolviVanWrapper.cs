@@ -726,9 +726,27 @@ namespace UMAPILib
 			return new EndpointAddress((SolviVanSecurity.SolviVanUseProductionEnvironment ? "https://services.sso.services.sage.com/sso/" : "https://services.sso.staging.services.sage.com/sso/") + serviceName);
 		}
 
+		private static readonly object clientCertificateLock = new object();
+		private static X509Certificate2 clientCertificate;
+		private static string clientCertificateData;
+
+		private static X509Certificate2 GetClientCertificate()
+		{
+			string data = SolviVanSecurity.SolviVanCertificate;
+			lock (clientCertificateLock)
+			{
+				if (clientCertificate == null || clientCertificateData != data)
+				{
+					clientCertificate = new X509Certificate2(Convert.FromBase64String(data), SolviVanSecurity.SolviVanCertificatePassword);
+					clientCertificateData = data;
+				}
+				return clientCertificate;
+			}
+		}
+
 		private void SetClientCredentials(System.ServiceModel.Description.ClientCredentials clientCredentials)
 		{
-			X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(SolviVanSecurity.SolviVanCertificate), SolviVanSecurity.SolviVanCertificatePassword);
+			X509Certificate2 certificate = GetClientCertificate();
 			clientCredentials.ClientCertificate.Certificate = certificate;
 			clientCredentials.ServiceCertificate.Authentication.CertificateValidationMode = System.ServiceModel.Security.X509CertificateValidationMode.ChainTrust;
 			clientCredentials.ServiceCertificate.Authentication.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
