@@ -198,7 +198,7 @@ namespace UMAPILib
 
 				if (regKey != null)
 				{
-					key_tracerEnable = regKey.GetValue(cszDebug).ToString();
+					key_tracerEnable = regKey.GetValue(cszDebug, cszNo).ToString();
 					key_tracerEnable = key_tracerEnable.ToUpper();
 
 					regKey.Close();
