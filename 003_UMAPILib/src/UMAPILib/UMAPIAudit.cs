@@ -1060,8 +1060,8 @@ namespace UMAPILib
       {
         Tracer.Trace(Tracer.LogMsgLevel.elmlWarning, ex, "Error in UmapiAudit.UM_AUDIT_Insert_WithID('{0}', '{1}', '{2}', '{3}', '{4}'): {5}",
                                        AuditCategory, AuditState, product, component, desc, ex.Message);
+        throw;
       }
-      return iEventId;
     }
     /// <summary>
     /// Method to add a entry in the auditentry table for database version 3.1.6.4 or higher, using a stored procedure
@@ -1110,8 +1110,8 @@ namespace UMAPILib
       {
         Tracer.Trace(Tracer.LogMsgLevel.elmlWarning, ex, "Error in UmapiAudit.UM_AUDIT_SP_Insert('{0}', '{1}', '{2}', '{3}', '{4}'): {5}",
                                        AuditCategory, AuditState, product, component, desc, ex.Message);
+        throw;
       }
-      return -1;
     }
 
     /// <summary>
@@ -1246,7 +1246,7 @@ namespace UMAPILib
           }
           else if (filters[i].name != "0" && filters[i].value != "" && IsSqlIdentifier(filters[i].name))
           {
-            string filterValue = filters[i].value.ToUpper().Replace("'", "''");
+            string filterValue = filters[i].value.Replace("'", "''");
             if (filters[i].name.ToUpper() == Schema.TBL_AUDIT_TABLE.COL_EVENTSTATUS)
             {
               int iStatus;
