@@ -25,7 +25,7 @@ namespace UMAPILib
         }
 
         public UMAPIException(UmapiEnums.ExceptionMessagesEnum ErrorMessage, string additionalMessage, CultureInfo culture=null)
-        : base(string.Format(resourceManager.GetString(ErrorMessage.ToString()), additionalMessage))
+        : base(string.Format(resourceManager.GetString(ErrorMessage.ToString(),culture), additionalMessage))
         {
             Source = resourceManager.GetString("PROJNAME");
             Data[sErrorMessageCode] = ErrorMessage;
