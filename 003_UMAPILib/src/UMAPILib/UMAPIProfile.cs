@@ -253,7 +253,7 @@ namespace UMAPILib
         if (dataRes.Rows.Count != 0)
           boFound = true;
 
-        UMAPIRightDesc rightDesc = m_Rights[_functionCode];
+        UMAPIRightDesc rightDesc = m_Rights.ContainsKey(_functionCode) ? m_Rights[_functionCode] : null;
         if (rightDesc == null)
           throw new Exception(String.Format("Rights map doesn't contain functioncode '{0}'", _functionCode));
 
@@ -873,7 +873,7 @@ namespace UMAPILib
         sSQLQuery = "DELETE FROM ";
         sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.Name;
         sSQLQuery += " WHERE ";
-        sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + " = '" + Schema.SQLString(this.Code) + "'";
+        sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + " = N'" + Schema.SQLString(this.Code) + "'";
         cDeleted = ExecuteNonQuerySQL(sSQLQuery);
 
         sSQLQuery = "INSERT INTO ";
