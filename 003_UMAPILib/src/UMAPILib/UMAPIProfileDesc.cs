@@ -68,6 +68,8 @@ namespace UMAPILib
             m_FederationTenant = p.m_FederationTenant;
             m_FederationSyncProfile = p.m_FederationSyncProfile;
             m_grantStatusC = p.m_grantStatusC;
+            m_grantStatusS = p.m_grantStatusS;
+            m_link2UserStatus = p.m_link2UserStatus;
             m_Active = p.m_Active;
             m_LastActionUser = p.m_LastActionUser;
         }
