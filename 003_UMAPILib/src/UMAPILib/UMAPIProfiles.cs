@@ -263,6 +263,7 @@ namespace UMAPILib
                         {
                             lpUMAPIProfileD.m_link2UserStatus = UmapiEnums.UmapiUserProfileLinkStatusEnum.umapiUserProfileLinkPending;
                         }
+                        add(lpUMAPIProfileD.m_Code, lpUMAPIProfileD);
                         excpMsg = UmapiEnums.ExceptionMessagesEnum.MSG_S_OK;
                         if (UmapiEnums.UmapiProfileKindEnum.isRole == ProfilesKind)
                         {
