@@ -27,6 +27,8 @@ namespace UMAPILib
             IXDLOCOM locIXDLOCOM = new CDComXDLOClass().GetRemoteXDLO();
             IDataLinks locIDataLinks = null;
             IDataLinksGroup locIDataLinksGroup = null;
+            try
+            {
 
             if (string.IsNullOrWhiteSpace(Workgroup))
             {
@@ -93,7 +95,11 @@ namespace UMAPILib
                 strLocalqry = "UPDATE " + strQualifier + ".IUT SET ID_UTIL = '" + Schema.SQLString(p_strUserCode) + "' WHERE UPPER(ID_UTIL) = '" + Schema.SQLString(p_strEmail.ToUpper()) + "'";
                 ExecuteNonQuerySQL(strLocalqry);
             }
-            locIXDLOCOM.CloseSession();
+            }
+            finally
+            {
+                locIXDLOCOM.CloseSession();
+            }
         }
         private void m_AddUserSolviVanV2(string p_strUserCode, string p_strEmail, string p_strProfile)
         {
@@ -102,6 +108,8 @@ namespace UMAPILib
             IXDLOCOM locIXDLOCOM = new CDComXDLOClass().GetRemoteXDLO();
             IDataLinks locIDataLinks = null;
             IDataLinksGroup locIDataLinksGroup = null;
+            try
+            {
 
             if (string.IsNullOrWhiteSpace(Workgroup))
             {
@@ -204,7 +212,11 @@ namespace UMAPILib
                     + "')";
                 ExecuteNonQuerySQL(strLocalqry);
             }
-            locIXDLOCOM.CloseSession();
+            }
+            finally
+            {
+                locIXDLOCOM.CloseSession();
+            }
         }
         public void LoginSolviVanV2(string p_strIdToken, string[] p_arrAudience, string p_strProduct, string p_strComponent)
         {
@@ -426,7 +438,7 @@ namespace UMAPILib
             writer.Renderer = new ZXing.Rendering.BitmapRenderer();
             writer.Options = options;
             writer.Format = ZXing.BarcodeFormat.QR_CODE;
-            System.Drawing.Bitmap bmp = writer.Write("otpauth://totp/" + p_strUser + "?secret=" + p_strSecretCode);
+            using (System.Drawing.Bitmap bmp = writer.Write("otpauth://totp/" + p_strUser + "?secret=" + p_strSecretCode))
             using (MemoryStream ms = new MemoryStream())
             {
                 bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
