@@ -47,6 +47,9 @@ namespace UMAPILib
               uint dwFlags,
               String cchNameString);
 
+            [DllImport("crypt32.dll", SetLastError = true)]
+            public extern static bool CertCloseStore(IntPtr hCertStore, uint dwFlags);
+
             public static readonly uint CERT_STORE_READONLY_FLAG = 0x00008000;
         }
 

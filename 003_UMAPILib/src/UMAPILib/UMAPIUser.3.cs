@@ -43,7 +43,7 @@ namespace UMAPILib
         }
         // Verify the OTP code.
         TwoFactorAuth confTwoFactorAuth = new TwoFactorAuth("ExampleIssuer");
-        if (confTwoFactorAuth.VerifyCode(strSrcOtpSecret, p_strCode))
+        if (strSrcOtpSecret.Length != 0 && confTwoFactorAuth.VerifyCode(strSrcOtpSecret, p_strCode))
         {
           Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "TFCVerifyCode code ok for user '{0}'", p_strUser);
           p_strValid = "1";
@@ -279,6 +279,7 @@ namespace UMAPILib
         finally
         {
           store.Close();
+          CNTSecurity.Win32.CertCloseStore(hStore, 0);
         }
       }
       finally
