@@ -442,9 +442,11 @@ namespace UMAPILib
 			Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "IssueSingleUseSSOToken for user '{0}' called", Code);
 			if (!m_bLogged) throw new UMAPIException(UmapiEnums.ExceptionMessagesEnum.MSG_USER_NOT_LOGGED, GetAuditLanguageCulture());
 
-			RNGCryptoServiceProvider rand = new RNGCryptoServiceProvider();
 			byte[] ran = new byte[TOKEN_LENGTH];
-			rand.GetBytes(ran);
+			using (RNGCryptoServiceProvider rand = new RNGCryptoServiceProvider())
+			{
+				rand.GetBytes(ran);
+			}
 			byte[] ten = System.Text.Encoding.UTF8.GetBytes(InitialCatalog); //tenant
 			byte[] res = new byte[TOKEN_LENGTH + ten.Length];
 			ran.CopyTo(res, 0);
@@ -486,7 +488,7 @@ namespace UMAPILib
 				toklen = toklen + 3;
 			}
 			
-			return ssoToken.Substring(0, toklen);
+			return ssoToken.Length > toklen ? ssoToken.Substring(0, toklen) : ssoToken;
 		}
 
 		public void LoginSSO(string token, string product, string component)
