@@ -126,17 +126,17 @@ namespace UMAPILib
                     " JOIN {2} p ON " +
                     "up." + Schema.TBL_UMAPI_USER_PROFILES.COL_PROFILE_CODE + " = p." + Schema.TBL_UMAPI_PROFILES.COL_PROFILE_CODE +
                     " WHERE " +
-                    "up."+Schema.TBL_UMAPI_USER_PROFILES.COL_USER_CODE+" = N'"+Schema.SQLString(sUser)+"' and (" +
+                    "up."+Schema.TBL_UMAPI_USER_PROFILES.COL_USER_CODE+" = N'{3}' and (" +
                     "p."+Schema.TBL_UMAPI_PROFILES.COL_PROFILE_TYPE+" = "+((int)UmapiEnums.UmapiUserProfileTypeEnum.umapiUserProfileNTGroup).ToString()+" or " +
                     "p."+Schema.TBL_UMAPI_PROFILES.COL_PROFILE_TYPE+" = "+((int)UmapiEnums.UmapiUserProfileTypeEnum.umapiUserProfileLDAPOrgUnit).ToString()+
                     ")";
 
                 sQuery =
                     String.Format(tableSignPatternLongForm, (int)UmapiEnums.UmapiProfileKindEnum.umapiProfileRole,
-                                    Schema.TBL_UMAPI_USER_PROFILES.NameRoles, Schema.TBL_UMAPI_PROFILES.NameRoles) +
+                                    Schema.TBL_UMAPI_USER_PROFILES.NameRoles, Schema.TBL_UMAPI_PROFILES.NameRoles, Schema.SQLString(sUser)) +
                                      " UNION " +
                     String.Format(tableSignPatternLongForm, (int)UmapiEnums.UmapiProfileKindEnum.umapiProfileSite,
-                                    Schema.TBL_UMAPI_USER_PROFILES.NameSites, Schema.TBL_UMAPI_PROFILES.NameSites);
+                                    Schema.TBL_UMAPI_USER_PROFILES.NameSites, Schema.TBL_UMAPI_PROFILES.NameSites, Schema.SQLString(sUser));
 
                 DataTable crs = ExecuteQuerySQL(sQuery);
                 //seek for old profile's rows that do not contained in the ntgroups:
