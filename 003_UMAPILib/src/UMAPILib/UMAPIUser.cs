@@ -53,6 +53,11 @@ namespace UMAPILib
             }
             set
             {
+                if (!value)
+                {
+                    LockedTillDate = System.DateTime.MinValue;
+                    return;
+                }
                 PasswordPolicyWeb ppw = new PasswordPolicyWeb(this);
                 TimeSpan locktimespan = String.IsNullOrWhiteSpace(Workgroup) ? PasswordPolicy.AccountsLockoutPeriod : ppw.AccountsLockoutPeriod;
                 if (TimeSpan.MinValue == locktimespan)
@@ -383,8 +388,14 @@ namespace UMAPILib
                 try
                 {
                     remoteclient.CCSCache pCache = new remoteclient.CCSCacheClass();
-                    sConn = (Workgroup == "") ? pCache.GetEx("", "CS", remoteclient.enRetValueType.DB_SQLOLEDB) : WorkgroupCs;
-                    pCache.Close();
+                    try
+                    {
+                        sConn = (Workgroup == "") ? pCache.GetEx("", "CS", remoteclient.enRetValueType.DB_SQLOLEDB) : WorkgroupCs;
+                    }
+                    finally
+                    {
+                        pCache.Close();
+                    }
                 }
                 catch
                 {
@@ -818,7 +829,7 @@ namespace UMAPILib
 
         public string GenSolviVanData(string p_strUrl, string p_strWkGrp, string p_strHostRedirect)
         {
-            string strJson = "{\"url\":\"" + p_strUrl + "\",\"wkgrp\":\"" + p_strWkGrp + "\",\"hostredirect\":\"" + p_strHostRedirect + "\"}";
+            string strJson = new JavaScriptSerializer().Serialize(new Dictionary<string, string> { { "url", p_strUrl ?? "" }, { "wkgrp", p_strWkGrp ?? "" }, { "hostredirect", p_strHostRedirect ?? "" } });
             return Encrypt(strJson);
         }
         
