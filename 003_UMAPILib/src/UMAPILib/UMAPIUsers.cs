@@ -265,6 +265,7 @@ namespace UMAPILib
 			Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "UMAPIUsers.Add");
 
 			bool bNeedToAddInPendingList = false;
+			bool bInTransaction = false;
 			if (m_sProfileCode != null && 0 < m_sProfileCode.Length)
 			{
 				CheckIsAllowedTo(UmapiEnums.UmapiFunctionsEnum.umapiFctCreateUserProfileLink, UmapiEnums.ExceptionMessagesEnum.MSG_CREATE_USER_PROFILE_LINK_FORBIDDEN);
@@ -357,6 +358,7 @@ namespace UMAPILib
 
 					// Begin a new transaction
 					BeginTransaction();
+					bInTransaction = true;
 
 					// Add the user in users's table
 
@@ -408,6 +410,7 @@ namespace UMAPILib
 
 					// End the transaction
 					CommitTransaction();
+					bInTransaction = false;
 
 				}
 
@@ -465,6 +468,10 @@ namespace UMAPILib
 			}
 			catch(Exception exc)
 			{
+				if (bInTransaction)
+				{
+					RollbackTransaction();
+				}
 				Tracer.Trace(Tracer.LogMsgLevel.elmlError, exc, "Exception in UMAPIUsers.Add: {0}", exc.Message);
 				throw exc;
 			}
