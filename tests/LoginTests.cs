@@ -90,6 +90,8 @@ namespace Tests
                 Assert.Equal(UmapiEnums.ExceptionMessagesEnum.MSG_USER_IS_LOCKED, Error(() => new UMAPIUser().Login("LOG_CLARA", "LOG_CLARAPa55word")));
                 UMAPIUser clara = new UMAPIUser { Code = "LOG_CLARA" };
                 Assert.InRange(clara.LockedTillDate, DateTime.Now.AddMinutes(59), DateTime.Now.AddMinutes(61));
+                clara.IsAccountLocked = false;
+                new UMAPIUser().Login("LOG_CLARA", "LOG_CLARAPa55word");
             }
             finally
             {

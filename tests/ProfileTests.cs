@@ -109,6 +109,7 @@ namespace Tests
             UMAPIProfiles userProfiles = new UMAPIProfiles();
             userProfiles.OpenForUser(m_db.Open(admin), admin, user);
             userProfiles.Add(new UMAPIProfile() { Code = "PRF_PENDING" });
+            Assert.NotNull(userProfiles.get("PRF_PENDING"));
             userProfiles.OpenForUser(m_db.Open(admin), admin, user);
             Assert.Equal(UmapiEnums.UmapiUserProfileLinkStatusEnum.umapiUserProfileLinkPending, ((UMAPIProfile)userProfiles["PRF_PENDING"]).Link2UserStatus);
 

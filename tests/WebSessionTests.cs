@@ -104,6 +104,7 @@ namespace Tests
             sso.LoginSSO(token, "", "");
             Assert.Equal("SSO_ANN", sso.Code);
             Refused(Msg.MSG_SSO_CHECK_MISSED, () => new UMAPIUser().LoginSSO(token, "", ""));
+            Refused(Msg.MSG_SSO_CHECK_MISSED, () => new UMAPIUser().LoginSSO("short", "", ""));
 
             string late = ann.IssueSingleUseSSOToken();
             m_db.Execute("UPDATE UM_SA_SESSIONS SET AUTH_TIMESTAMP = @t WHERE USER_CODE = @u", "@t", DateTime.Now.AddMinutes(-2), "@u", "SSO_ANN");
