@@ -9,7 +9,7 @@ for project in stubs/SqlServerStandIn/SqlServerStandIn.csproj examples/Example/E
 done
 
 work="$(mktemp -d /tmp/umapi-example.XXXXXX)"
-mono stubs/SqlServerStandIn/bin/Debug/SqlServerStandIn.exe 0 "$work/umapi.db" 003_UMAPILib/sql/schema.sql >"$work/standin.log" 2>&1 &
+mono stubs/SqlServerStandIn/bin/Debug/SqlServerStandIn.exe 0 "$work/umapi.db" UMAPILib/sql/schema.sql >"$work/standin.log" 2>&1 &
 standin=$!
 trap 'kill $standin 2>/dev/null || true; wait $standin 2>/dev/null || true; rm -rf "$work"' EXIT
 
