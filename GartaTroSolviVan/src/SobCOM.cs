@@ -10,7 +10,7 @@ namespace GartaTro.SolviVan
         private string _connectionString = null;
         private string _emailAddress = null;
         private string _userName = null;
-        private string _userFirtName = null;
+        private string _userFirstName = null;
         private string _duplicata = null;
         private string _countryCode = null;
 
@@ -38,15 +38,15 @@ namespace GartaTro.SolviVan
                     var names = lines[0].Split(new char[] { '.' });
                     if (names.Length > 0)
                     {
-                        _userFirtName = names[0];
+                        _userFirstName = names[0];
                         _userName = names[1];
                     }
                     else
                     {
-                        _userFirtName = _userName = lines[0];
+                        _userFirstName = _userName = lines[0];
                     }
                 }
-                catch { _userFirtName = _userName = lines[0]; }
+                catch { _userFirstName = _userName = lines[0]; }
             }
 
             _countryCode = "FR";
@@ -108,7 +108,7 @@ namespace GartaTro.SolviVan
             _sob.IsSBOTSOption = (info.EbicsTS) ? 1 : 0;
             var id = _sob.CreateEntite(octaveid, (uint)EntityType.BANQUE_HOLDING, name, "", 0, "", info.Adresse1, info.Adresse2, info.Adresse3, info.CodePostal, "", info.Ville, info.Pays, _countryCode, (info.EbicsTS) ? "2" : "1", DateTimeNowToSQL());
 
-            _sob.CreateSBOAdministrator(id, _userName.ToUpper(), _userFirtName, _emailAddress.ToLower(), "", "1", GetLcId(), "0", DateTimeNowToSQL(), Login, Pwd);
+            _sob.CreateSBOAdministrator(id, _userName.ToUpper(), _userFirstName, _emailAddress.ToLower(), "", "1", GetLcId(), "0", DateTimeNowToSQL(), Login, Pwd);
 
             return id;
         }

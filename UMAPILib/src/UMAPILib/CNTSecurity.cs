@@ -1294,7 +1294,7 @@ namespace UMAPILib
             }
             
             // first search whether such sAMAccountName exists
-            bool integratedSecurityExecptionOccured = false;
+            bool integratedSecurityExceptionOccurred = false;
             bool ldapExceptionOccured = false;
             List<string> lList = new List<string>();
 
@@ -1336,7 +1336,7 @@ namespace UMAPILib
             catch (Exception e)
             {
                 Tracer.Trace(Tracer.LogMsgLevel.elmlError, string.Format("CNTSecurity.UserGroups: active directory search failed. '{0}' - '{1}'.", e.GetType(), e.Message));
-                integratedSecurityExecptionOccured = true;
+                integratedSecurityExceptionOccurred = true;
             }
 
             if (UseCustomLDAPServer)
@@ -1412,7 +1412,7 @@ namespace UMAPILib
                 }
             }
 
-            if (integratedSecurityExecptionOccured)
+            if (integratedSecurityExceptionOccurred)
             {
                 if (!UseCustomLDAPServer || ldapExceptionOccured)
                 {

@@ -162,7 +162,7 @@ namespace UMAPILib
                     m_Status = UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionOpened;
                 }
 
-                if (LoggedUserBeintsToProfile())
+                if (LoggedUserBelongsToProfile())
                     m_pUser.ReloadPermissions();
             }
             catch (Exception e)
@@ -206,7 +206,7 @@ namespace UMAPILib
                     m_Status = UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionClosed;
                 }
 
-                if (LoggedUserBeintsToProfile())
+                if (LoggedUserBelongsToProfile())
                     m_pUser.ReloadPermissions();
 
             }
@@ -247,7 +247,7 @@ namespace UMAPILib
                     m_Status = UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionOpened;
                 }
 
-                if (LoggedUserBeintsToProfile())
+                if (LoggedUserBelongsToProfile())
                     m_pUser.ReloadPermissions();
 
             }
@@ -387,7 +387,7 @@ namespace UMAPILib
             ApplyToChild("Grant");
         }
 
-        private bool LoggedUserBeintsToProfile()
+        private bool LoggedUserBelongsToProfile()
         {
             if (m_bIsUserPermission)
                 return false;

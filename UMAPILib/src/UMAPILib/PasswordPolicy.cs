@@ -66,7 +66,7 @@ namespace UMAPILib
 		/// <summary>
 		/// Account lockout after N attempts count key
 		/// </summary>
-		private const string cszPasswordPolicyLockoutAfterNAttemts = "PP_LockAftN";
+		private const string cszPasswordPolicyLockoutAfterNAttempts = "PP_LockAftN";
 
 		/// <summary>
 		/// Account suspend period key
@@ -86,7 +86,7 @@ namespace UMAPILib
 		/// <summary>
 		/// User suspend after N attemts recovery key
 		/// </summary>
-		private const string cszOTPLockoutAfterNAttemts = "OTP_LockAftN";
+		private const string cszOTPLockoutAfterNAttempts = "OTP_LockAftN";
 
 		/// <summary>
 		/// User suspend period key
@@ -288,7 +288,7 @@ namespace UMAPILib
         {
             get
             {
-                string s = XlConfiguration_get_Property(cszPasswordPolicyLockoutAfterNAttemts);
+                string s = XlConfiguration_get_Property(cszPasswordPolicyLockoutAfterNAttempts);
                 if (s == null || s.Length == 0)
                 {
                     s = "0";
@@ -297,7 +297,7 @@ namespace UMAPILib
             }
             set
             {
-                XlConfiguration_set_Property(cszPasswordPolicyLockoutAfterNAttemts, value.ToString());
+                XlConfiguration_set_Property(cszPasswordPolicyLockoutAfterNAttempts, value.ToString());
             }
         }
 
@@ -308,7 +308,7 @@ namespace UMAPILib
         {
             get
             {
-                string s = XlConfiguration_get_Property(cszOTPLockoutAfterNAttemts);
+                string s = XlConfiguration_get_Property(cszOTPLockoutAfterNAttempts);
                 if (s == null || s.Length == 0)
                 {
                     s = "0";
@@ -317,7 +317,7 @@ namespace UMAPILib
             }
             set
             {
-                XlConfiguration_set_Property(cszOTPLockoutAfterNAttemts, value.ToString());
+                XlConfiguration_set_Property(cszOTPLockoutAfterNAttempts, value.ToString());
             }
         }
 

@@ -53,13 +53,13 @@ namespace UMAPILib
         /// overloads without it.
         /// </summary>
         private const string cszPasswordPolicyDefaultPasswordLockoutPeriod = "PP_PasDefLockTime";
-        private const string cszPasswordPolicyLockoutAfterNAttemts = "PP_LockAftN";
+        private const string cszPasswordPolicyLockoutAfterNAttempts = "PP_LockAftN";
         private const string cszPasswordPolicyLockoutPeriod = "PP_LockTime";
         private const string cszPasswordPolicyAccountExpirationTime = "PP_AccExpPer";
         private const string cszPasswordPolicyPasswordExpirationTime = "PP_PasExpPer";
 
         // keys for authentication policy
-        private const string cszOTPLockoutAfterNAttemts = "OTP_LockAftN";
+        private const string cszOTPLockoutAfterNAttempts = "OTP_LockAftN";
         private const string cszOTPLockoutPeriod = "OTP_LockTime";
 
         // keys for secure authentication policy
@@ -293,7 +293,7 @@ namespace UMAPILib
         {
             get
             {
-                String sValue = XlConfiguration_get_Property_Web(cszPasswordPolicyLockoutAfterNAttemts);
+                String sValue = XlConfiguration_get_Property_Web(cszPasswordPolicyLockoutAfterNAttempts);
                 if (sValue == null || sValue.Length == 0)
                     sValue = "0";
                 return Int32.Parse(sValue);
@@ -302,7 +302,7 @@ namespace UMAPILib
             {
                 // The value is stored before the audit line is built, so an error while building
                 // or writing the audit leaves the new value already saved.
-                XlConfiguration_set_Property_Web(cszPasswordPolicyLockoutAfterNAttemts, value.ToString());
+                XlConfiguration_set_Property_Web(cszPasswordPolicyLockoutAfterNAttempts, value.ToString());
                 // The audit text key ends in "True" for a positive value and "False" otherwise, so
                 // 0 is logged with the ".False" wording.
                 string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
@@ -610,14 +610,14 @@ namespace UMAPILib
             // key, so the one-time-code limit is set apart from the password limit.
             get
             {
-                String sValue = XlConfiguration_get_Property_Web(cszOTPLockoutAfterNAttemts);
+                String sValue = XlConfiguration_get_Property_Web(cszOTPLockoutAfterNAttempts);
                 if (sValue == null || sValue.Length == 0)
                     sValue = "0";
                 return Int32.Parse(sValue);
             }
             set
             {
-                XlConfiguration_set_Property_Web(cszOTPLockoutAfterNAttemts, value.ToString());
+                XlConfiguration_set_Property_Web(cszOTPLockoutAfterNAttempts, value.ToString());
                 // One-time-code settings are audited through the Audit.UMAPIChangeSettingsDblAuth
                 // template rather than Audit.UMAPIChangeSettings.
                 string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsDblAuth", m_iAuditLang),

@@ -83,9 +83,9 @@ namespace UMAPILib
     [ComVisible(false)]
     public static string FCT_CONVERT_CHAR_TO_DATE(string sWorkgroup)
     {
-      BaseObject l_baseObect = new BaseObject();
-      l_baseObect.Workgroup = sWorkgroup;
-      string l_strProvider = l_baseObect.Provider.ToUpper();
+      BaseObject l_baseObject = new BaseObject();
+      l_baseObject.Workgroup = sWorkgroup;
+      string l_strProvider = l_baseObject.Provider.ToUpper();
       if (-1 != l_strProvider.IndexOf("ORACLE"))  return "TO_DATE('{0}','YYYY-MM-DD HH24:MI:SS')";
       else                                        return "CONVERT(DATETIME,'{0}',120)";
     }
@@ -107,9 +107,9 @@ namespace UMAPILib
     [ComVisible(false)]
     public static string FCT_ISNULL(string sWorkgroup)
     {
-      BaseObject l_baseObect = new BaseObject();
-      l_baseObect.Workgroup = sWorkgroup;
-      string l_strProvider = l_baseObect.Provider.ToUpper();
+      BaseObject l_baseObject = new BaseObject();
+      l_baseObject.Workgroup = sWorkgroup;
+      string l_strProvider = l_baseObject.Provider.ToUpper();
       if (-1 != l_strProvider.IndexOf("ORACLE")) return "NVL";
       else                                       return "ISNULL";
     }

@@ -197,12 +197,12 @@ namespace UMAPILib
             SignedXml signedXml = new SignedXml(tokenXml);
             // Counts every element named Signature in the XML Signature namespace anywhere in the
             // document; exactly one is required, so zero or two both give "Token was not signed."
-            XmlNodeList signatuteNodes = tokenXml.GetElementsByTagName("Signature", "http://www.w3.org/2000/09/xmldsig#");
+            XmlNodeList signatureNodes = tokenXml.GetElementsByTagName("Signature", "http://www.w3.org/2000/09/xmldsig#");
 
-            if (signatuteNodes.Count != 1)
+            if (signatureNodes.Count != 1)
                 throw new Exception("Token was not signed.");
 
-            signedXml.LoadXml((XmlElement)signatuteNodes[0]);
+            signedXml.LoadXml((XmlElement)signatureNodes[0]);
 
             // The signature must cover the root element, since the whole document is bound later.
             if (!SignatureCoversRoot(signedXml, tokenXml.DocumentElement))

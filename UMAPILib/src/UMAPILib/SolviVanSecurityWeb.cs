@@ -226,14 +226,14 @@ namespace UMAPILib
         private void CheckAuthenticationTokenValidSignature(XmlDocument tokenXml)
         {
             SignedXml signedXml = new SignedXml(tokenXml);
-            XmlNodeList signatuteNodes = tokenXml.GetElementsByTagName("Signature", "http://www.w3.org/2000/09/xmldsig#");
+            XmlNodeList signatureNodes = tokenXml.GetElementsByTagName("Signature", "http://www.w3.org/2000/09/xmldsig#");
 
             // Any count other than one fails, so a token with a second signature element is
             // refused with the unsigned message.
-            if (signatuteNodes.Count != 1)
+            if (signatureNodes.Count != 1)
                 throw new Exception("Token was not signed.");
 
-            signedXml.LoadXml((XmlElement)signatuteNodes[0]);
+            signedXml.LoadXml((XmlElement)signatureNodes[0]);
 
             // With true, the signature value is checked against the certificate's key alone; no
             // chain is built at this point.
