@@ -139,7 +139,7 @@ namespace UMAPILib
 				return new string[0];
 			StreamReader file = fileTns.OpenText();
 			string content = null;
-			int i = 0, n1 = 0, n2 = 0;
+			int i = 0, openParenCount = 0, closeParenCount = 0;
 			string line = "";
 			ArrayList list = new ArrayList();
 
@@ -155,11 +155,11 @@ namespace UMAPILib
 					{
 						if (line.IndexOf("=") < line.IndexOf("(") || line.IndexOf("(") < 0)
 						{
-							if (n1 == n2)
+							if (openParenCount == closeParenCount)
 							{
 								list.Add(line.Substring(0, line.IndexOf("=")).Trim());
-								n1 = 0;
-								n2 = 0;
+								openParenCount = 0;
+								closeParenCount = 0;
 							}
 						}
 
@@ -170,7 +170,7 @@ namespace UMAPILib
 							{
 								i = line.IndexOf("(", i + 1);
 								if (i >= 0)
-									n1++;
+									openParenCount++;
 							}
 							while (i >= 0);
 						}
@@ -181,7 +181,7 @@ namespace UMAPILib
 							{
 								i = line.IndexOf(")", i + 1);
 								if (i >= 0)
-									n2++;
+									closeParenCount++;
 							}
 							while (i >= 0);
 						}
@@ -260,13 +260,13 @@ namespace UMAPILib
 							string[] dllNames = new string[] { path + "\\oci.dll", path + "\\BIN\\oci.dll" };
 							string dllFilename = "";
 
-							foreach (string name1 in dllNames)
+							foreach (string dllPath in dllNames)
 							{
-								FileInfo fileInfo = new FileInfo(name1);
+								FileInfo fileInfo = new FileInfo(dllPath);
 								if (fileInfo.Exists)
 								{
 									dllFound = true;
-									dllFilename = name1;
+									dllFilename = dllPath;
 									break;
 								}
 							}
@@ -276,8 +276,8 @@ namespace UMAPILib
 								FileVersionInfo ofvi = FileVersionInfo.GetVersionInfo(dllFilename);
 								if (version != null && version.Length > 0)
 								{
-									int i = ofvi.FileMajorPart;
-									if (i.ToString() == version)
+									int majorVersion = ofvi.FileMajorPart;
+									if (majorVersion.ToString() == version)
 										paths.Add(path);
 								}
 								else
@@ -346,17 +346,17 @@ namespace UMAPILib
 
 			Dictionary<string, string> tnsNames = new Dictionary<string, string>();
 
-			int i = 0, n1 = 0, n2 = 0, startIndex = 0;
+			int i = 0, openParenCount = 0, closeParenCount = 0, startIndex = 0;
 			for (; i < content.Length; i++)
 			{
 				switch (content[i])
 				{
 					case '(':
-						n1++;
+						openParenCount++;
 						break;
 					case ')':
-						n2++;
-						if (n1 == n2)
+						closeParenCount++;
+						if (openParenCount == closeParenCount)
 						{
 							string entry = content.Substring(startIndex, i - startIndex + 1);
 							if (entry.IndexOf('=') > 0 && entry.IndexOf('=') < entry.IndexOf('('))
@@ -368,7 +368,7 @@ namespace UMAPILib
 								else
 									tnsNames.Add(name, entry.Substring(entry.IndexOf('=') + 1, entry.Length - entry.IndexOf('=') - 1).Trim());
 							}
-							n1 = 0; n2 = 0; startIndex = i + 1;
+							openParenCount = 0; closeParenCount = 0; startIndex = i + 1;
 						}
 						break;
 				}
@@ -877,9 +877,9 @@ namespace UMAPILib
 
                     if (m_Workgroup == "")
                     {
-                        CCSCache m_oCache = new CCSCacheClass();
-                        connStr.ConnectionString = m_oCache.GetEx("", "CS", enRetValueType.atConnString);
-                        m_oCache.Close();
+                        CCSCache oCache = new CCSCacheClass();
+                        connStr.ConnectionString = oCache.GetEx("", "CS", enRetValueType.atConnString);
+                        oCache.Close();
                     }
                     else
                         connStr.ConnectionString = m_WorkgroupCs;
@@ -977,12 +977,12 @@ namespace UMAPILib
         public static string XlConfiguration_get_Property(string _property, string _key)
         {
             string vl_value;
-            XlConfiguration x = new XlConfiguration();
+            XlConfiguration config = new XlConfiguration();
 
             try
             {
-                x.Open(_key);
-                vl_value = x.get_Property(_property).Replace(cszEQUAL, "=").Replace(cszSEMICOLON, ";");
+                config.Open(_key);
+                vl_value = config.get_Property(_property).Replace(cszEQUAL, "=").Replace(cszSEMICOLON, ";");
             }
             catch (COMException)
             {
@@ -990,7 +990,7 @@ namespace UMAPILib
                 vl_value = "";
             }
 
-            x.Close();
+            config.Close();
 
             return vl_value;
         }
@@ -1008,20 +1008,20 @@ namespace UMAPILib
 
         public static void XlConfiguration_set_Property(string _property, string _value, string _key)
         {
-            XlConfiguration x = new XlConfiguration();
+            XlConfiguration config = new XlConfiguration();
 
             try
             {
-                x.Open(_key);
-                x.set_Property(_property, _value.Replace("=", cszEQUAL).Replace(";", cszSEMICOLON));
-                x.Update();
+                config.Open(_key);
+                config.set_Property(_property, _value.Replace("=", cszEQUAL).Replace(";", cszSEMICOLON));
+                config.Update();
             }
             catch (COMException)
             {
                 //don't fail in case the key can't be read or found
             }
 
-            x.Close();
+            config.Close();
         }
 
         /// <summary>
@@ -1043,13 +1043,13 @@ namespace UMAPILib
         public string XlConfiguration_get_Property_Web(string _property, string _key)
         {
             string vl_value;
-            XlConfiguration x = new XlConfiguration();
+            XlConfiguration config = new XlConfiguration();
 
             try
             {
-                x.ConnexionString = m_WorkgroupCs;
-                x.Open(_key);
-                vl_value = x.get_Property(_property).Replace(cszEQUAL, "=").Replace(cszSEMICOLON, ";");
+                config.ConnexionString = m_WorkgroupCs;
+                config.Open(_key);
+                vl_value = config.get_Property(_property).Replace(cszEQUAL, "=").Replace(cszSEMICOLON, ";");
             }
             catch (COMException)
             {
@@ -1057,7 +1057,7 @@ namespace UMAPILib
                 vl_value = "";
             }
 
-            x.Close();
+            config.Close();
 
             return vl_value;
         }
@@ -1075,21 +1075,21 @@ namespace UMAPILib
 
         public void XlConfiguration_set_Property_Web(string _property, string _value, string _key)
         {
-            XlConfiguration x = new XlConfiguration();
+            XlConfiguration config = new XlConfiguration();
 
             try
             {
-                x.ConnexionString = m_WorkgroupCs;
-                x.Open(_key);
-                x.set_Property(_property, _value.Replace("=", cszEQUAL).Replace(";", cszSEMICOLON));
-                x.Update();
+                config.ConnexionString = m_WorkgroupCs;
+                config.Open(_key);
+                config.set_Property(_property, _value.Replace("=", cszEQUAL).Replace(";", cszSEMICOLON));
+                config.Update();
             }
             catch (COMException)
             {
                 //don't fail in case the key can't be read or found
             }
 
-            x.Close();
+            config.Close();
         }
 
         /// <summary>

@@ -539,7 +539,7 @@ namespace UMAPILib
                 return connection;
             }
             
-            String primaryurl = "Main LDAP server: " + e.Message;
+            String bindErrors = "Main LDAP server: " + e.Message;
 
             // second try to bind - secondary server will be invoked only when the main server is unavailable
             LdapException ldapexception = e as LdapException;
@@ -565,11 +565,11 @@ namespace UMAPILib
                     return connection;
                 }
 
-                primaryurl = primaryurl + "; Secondary LDAP server: " + e.Message;
+                bindErrors = bindErrors + "; Secondary LDAP server: " + e.Message;
             }
 
             if (null != Message)
-                Message = primaryurl;
+                Message = bindErrors;
             return null;
         }
 
@@ -989,11 +989,11 @@ namespace UMAPILib
 
                 for (int i = 0; i < pathparts.Length; i++)
                 {
-                    int trudge = pathparts[i].IndexOf('=');
-                    if (-1 != trudge)
+                    int equalsIndex = pathparts[i].IndexOf('=');
+                    if (-1 != equalsIndex)
                     {
-                        KeyValuePair<string, string> keyValue = new KeyValuePair<string, string>(pathparts[i].Substring(0,trudge).ToUpper(),
-                                                                                                   pathparts[i].Substring(trudge + 1, pathparts[i].Length - trudge - 1).ToUpper());
+                        KeyValuePair<string, string> keyValue = new KeyValuePair<string, string>(pathparts[i].Substring(0,equalsIndex).ToUpper(),
+                                                                                                   pathparts[i].Substring(equalsIndex + 1, pathparts[i].Length - equalsIndex - 1).ToUpper());
                         if (keyValue.Key.EndsWith("DC"))
                         {
                             if (retVal.Length > 0)

@@ -548,26 +548,26 @@ namespace UMAPILib
 
         public bool SSLCertificateCheckServerCallback(LdapConnection connection, X509Certificate certificate)
         {
-            X509Store ldaps = null;
+            X509Store store = null;
             try
             {
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,
                     "SSLCertificateCheckServerCallback: About to search for certificate issued to '{0}' by '{1}'.",
                     certificate.GetName(), certificate.Issuer);
-                ldaps = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
-                ldaps.Open(OpenFlags.OpenExistingOnly);
+                store = new X509Store(StoreName.CertificateAuthority, StoreLocation.CurrentUser);
+                store.Open(OpenFlags.OpenExistingOnly);
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,
                     "SSLCertificateCheckServerCallback: Opened certificate storage '{0}' for '{1}'.",
-                    ldaps.Name, ldaps.Location);
-                X509Certificate2Collection certs1 = ldaps.Certificates;
+                    store.Name, store.Location);
+                X509Certificate2Collection storeCertificates = store.Certificates;
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,
                     "SSLCertificateCheckServerCallback: {0} certificates in storage.",
-                    certs1.Count);
-                X509Certificate2Collection certs2 = certs1.Find(X509FindType.FindByIssuerDistinguishedName, certificate.Issuer, false);
+                    storeCertificates.Count);
+                X509Certificate2Collection certificatesByIssuer = storeCertificates.Find(X509FindType.FindByIssuerDistinguishedName, certificate.Issuer, false);
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,
                     "SSLCertificateCheckServerCallback: {0} certificates in storage issued by '{1}'. Here is list:",
-                    certs2.Count, certificate.Issuer);
-                foreach (X509Certificate2 cert in certs2)
+                    certificatesByIssuer.Count, certificate.Issuer);
+                foreach (X509Certificate2 cert in certificatesByIssuer)
                 {
                     Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "SSLCertificateCheckServerCallback: Certificate issued to '{0}' by '{1}'.", cert.GetName(), cert.Issuer);
                     if (cert.Equals(certificate))
@@ -579,9 +579,9 @@ namespace UMAPILib
                 }
                 if (IfInstallCertificate(""))
                 {
-                    ldaps.Close();
-                    ldaps.Open(OpenFlags.ReadWrite | OpenFlags.OpenExistingOnly);
-                    ldaps.Add(new X509Certificate2(certificate));
+                    store.Close();
+                    store.Open(OpenFlags.ReadWrite | OpenFlags.OpenExistingOnly);
+                    store.Add(new X509Certificate2(certificate));
                     return true;
                 }
             }
@@ -593,8 +593,8 @@ namespace UMAPILib
             }
             finally
             {
-                if (ldaps != null)
-                    ldaps.Close();
+                if (store != null)
+                    store.Close();
             }
             Tracer.Trace(Tracer.LogMsgLevel.elmlInfo, "SSLCertificateCheckServerCallback: The received certificate does not matche any stored on the local machine.");
             return false;
@@ -1012,8 +1012,8 @@ namespace UMAPILib
                     }
 
                     //Get the NT name of the object:
-                    string adobject = adUser.Properties["samaccountname"][0].ToString();
-                    Tracer.Trace("GetActiveDirectoryObjectByUPN. Name: {0}", adobject);
+                    string samAccountName = adUser.Properties["samaccountname"][0].ToString();
+                    Tracer.Trace("GetActiveDirectoryObjectByUPN. Name: {0}", samAccountName);
 
                     string domainName = this.GetShortDomainName(searchRoot);
                     if (null == domainName)
@@ -1025,7 +1025,7 @@ namespace UMAPILib
                         Tracer.Trace("GetActiveDirectoryObjectByUPN. Domain name (first part of full name): {0}", domainName);
                     }
 
-                    return domainName.ToUpper() + @"\" + adobject.ToUpper();
+                    return domainName.ToUpper() + @"\" + samAccountName.ToUpper();
                 }
             }
             catch (Exception e)
@@ -1059,13 +1059,13 @@ namespace UMAPILib
                 using (connection)
                 {
                     string forestDN = "";
-                    string[] arrForestDN = domain.Forest.Name.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
-                    for (int i = 0; i < arrForestDN.Length; i++)
+                    string[] forestNameParts = domain.Forest.Name.Split(new char[] { '.' }, StringSplitOptions.RemoveEmptyEntries);
+                    for (int i = 0; i < forestNameParts.Length; i++)
                     {
                         if (forestDN.Length != 0)
                             forestDN += ",";
 
-                        forestDN += "DC=" + arrForestDN[i];
+                        forestDN += "DC=" + forestNameParts[i];
                     }
                     Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, string.Format("NTSecurity.GetShortDomainName. Forest DN: '{0}'", forestDN));
 
@@ -1175,14 +1175,14 @@ namespace UMAPILib
             string sDomainName = "";
             if (path.Contains("DC="))
             {
-                string[] dc = path.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                for (int i = 0; i < dc.Length; i++)
+                string[] pathParts = path.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                for (int i = 0; i < pathParts.Length; i++)
                 {
-                    int index = dc[i].IndexOf('=');
+                    int index = pathParts[i].IndexOf('=');
                     if (-1 != index)
                     {
                         KeyValuePair<string, string> keyValue = new KeyValuePair<string, string>(
-                            dc[i].Substring(0, index).ToUpper(), dc[i].Substring(index + 1, dc[i].Length - index - 1).ToUpper());
+                            pathParts[i].Substring(0, index).ToUpper(), pathParts[i].Substring(index + 1, pathParts[i].Length - index - 1).ToUpper());
                         if (keyValue.Key.EndsWith("DC"))
                         {
                             if (sDomainName.Length > 0)
@@ -1251,7 +1251,7 @@ namespace UMAPILib
                     {
                         string sDomain = "";
                         string sUser = "";
-                        string[] arrParentOU;
+                        string[] dnElements;
                         string sParentOU;
                         if (true == entryName.Contains(@"\"))
                         {
@@ -1328,23 +1328,23 @@ namespace UMAPILib
                             Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,
                                 String.Format("ValidateEntryName: Searching AD with query '{0}'..", ds.Filter));
 
-                            SearchResultCollection SRC = null;
+                            SearchResultCollection resCollection = null;
                             foreach (Domain domain in new ADDomains())
                             {
                                 Tracer.Trace("Searched domain: '{0}'", domain.Name);
                                 try
                                 {
                                     ds.SearchRoot = domain.GetDirectoryEntry();
-                                    if (SRC != null)
+                                    if (resCollection != null)
                                     {
-                                        SRC.Dispose();
-                                        SRC = null;
+                                        resCollection.Dispose();
+                                        resCollection = null;
                                     }
-                                    SRC = ds.FindAll();
+                                    resCollection = ds.FindAll();
                                 }
                                 catch { Tracer.Trace("Search on '{0}' failed", domain.Name); }
 
-                                if (SRC != null && SRC.Count != 0)
+                                if (resCollection != null && resCollection.Count != 0)
                                 {
                                     sDomain = GetShortDomainName(domain);
                                     if (null == sDomain)
@@ -1358,18 +1358,18 @@ namespace UMAPILib
                                 }
                             }
 
-                            if (SRC == null || 0 == SRC.Count)
+                            if (resCollection == null || 0 == resCollection.Count)
                             {
                                 Tracer.Trace(Tracer.LogMsgLevel.elmlInfo,
                                     String.Format("ValidateEntryName: No such CN user/group name. 0 entries found."));
                                 entryName = "";
                                 return false;
                             }
-                            if (1 < SRC.Count && queryForEntryChoice != null)
+                            if (1 < resCollection.Count && queryForEntryChoice != null)
                             {
                                 Tracer.Trace(Tracer.LogMsgLevel.elmlInfo, String.Format("ValidateEntryName: more than 1 group found, ask user for choice."));
-                                ArrayList src = new ArrayList(SRC.Count);
-                                foreach (SearchResult sre in SRC)
+                                ArrayList candidates = new ArrayList(resCollection.Count);
+                                foreach (SearchResult sre in resCollection)
                                 {
                                     if (!isUser)
                                     {
@@ -1377,27 +1377,27 @@ namespace UMAPILib
                                         if (!IsGroupTypeCorrect(groupType))
                                             continue;
                                     }
-                                    src.Add(sre);
+                                    candidates.Add(sre);
                                 }
-                                if (src.Count == 0)
+                                if (candidates.Count == 0)
                                 {
                                     entryName = "";
                                     return false;
                                 }
                                 else
                                 {
-                                    string[,] entries = new string[src.Count, 3];
+                                    string[,] entries = new string[candidates.Count, 3];
                                     Tracer.Trace(Tracer.LogMsgLevel.elmlInfo,
-                                        String.Format("ValidateEntryName: {0} users/groups found.", src.Count));
-                                    for (int i = 0; i < src.Count; i++)
+                                        String.Format("ValidateEntryName: {0} users/groups found.", candidates.Count));
+                                    for (int i = 0; i < candidates.Count; i++)
                                     {
-                                        sUser = ((SearchResult)src[i]).Properties["samaccountname"][0].ToString().ToUpper();
+                                        sUser = ((SearchResult)candidates[i]).Properties["samaccountname"][0].ToString().ToUpper();
                                         string entryPath = sDomain + @"\";
-                                        arrParentOU = ((SearchResult)src[i]).Properties["distinguishedname"][0].ToString().Split(new char[] { ',', '=' });
-                                        for (int j = 0; j < arrParentOU.Length - 1; j += 2)
+                                        dnElements = ((SearchResult)candidates[i]).Properties["distinguishedname"][0].ToString().Split(new char[] { ',', '=' });
+                                        for (int j = 0; j < dnElements.Length - 1; j += 2)
                                         {
-                                            if (arrParentOU[j].ToUpper() == "OU")
-                                                entryPath += (arrParentOU[j + 1].ToUpper() + @"\");
+                                            if (dnElements[j].ToUpper() == "OU")
+                                                entryPath += (dnElements[j + 1].ToUpper() + @"\");
                                         }
                                         entries[i, 0] = entryName;
                                         entries[i, 1] = sDomain + @"\" + sUser;
@@ -1407,7 +1407,7 @@ namespace UMAPILib
                                     return true;
                                 }
                             }
-                            sr = SRC[0];
+                            sr = resCollection[0];
                         }
                         if (!isUser)
                         {
@@ -1476,13 +1476,13 @@ namespace UMAPILib
                     foreach (string group in sr.Properties["memberOf"])
                     {
                         ds.Filter = "(&(objectClass=group)(distinguishedname=" + EscapeLdapFilterValue(group) + "))";
-                        SearchResult sr2 = ds.FindOne();
-                        if (sr2 != null)
+                        SearchResult groupResult = ds.FindOne();
+                        if (groupResult != null)
                         {
-                            int groupType = (int)sr2.Properties["grouptype"][0]; 
+                            int groupType = (int)groupResult.Properties["grouptype"][0]; 
                             if (IsGroupTypeCorrect(groupType))
                             {
-                                String sGroup = sDomain + "\\" + sr2.Properties["samaccountname"][0].ToString();
+                                String sGroup = sDomain + "\\" + groupResult.Properties["samaccountname"][0].ToString();
                                 AddStringToList(result, sGroup.ToUpper());
                             }
                         }
@@ -1528,11 +1528,11 @@ namespace UMAPILib
                             {
                                 Tracer.Trace(Tracer.LogMsgLevel.elmlInfo,
                                     String.Format("UserGroups: {0} users found.", searchResponse.Entries.Count));
-                                Stack<string> stringStack = new Stack<string>();
-                                List<string> stringList = new List<string>();
-                                stringStack.Push(searchResponse.Entries[0].DistinguishedName);
-                                AddStringToList(stringList, searchResponse.Entries[0].DistinguishedName);
-                                while (0 < stringStack.Count)
+                                Stack<string> groupStack = new Stack<string>();
+                                List<string> visitedGroupDNs = new List<string>();
+                                groupStack.Push(searchResponse.Entries[0].DistinguishedName);
+                                AddStringToList(visitedGroupDNs, searchResponse.Entries[0].DistinguishedName);
+                                while (0 < groupStack.Count)
                                 {
                                     searchRequest = new SearchRequest
                                                 (
@@ -1540,7 +1540,7 @@ namespace UMAPILib
                                                     String.Format
                                                     ("(&(objectClass=" + CustomLDAPServerGroupObjectClass + ")({0}={1}))",
                                                     CustomLDAPServerGroupMemberAttribute,
-                                                    EscapeLdapFilterValue(stringStack.Pop())),
+                                                    EscapeLdapFilterValue(groupStack.Pop())),
                                                     SearchScope.Subtree,
                                                     null
                                                 );
@@ -1554,8 +1554,8 @@ namespace UMAPILib
                                     {
                                         foreach (SearchResultEntry resultEntry in searchResponse.Entries)
                                         {
-                                            if (AddStringToList(stringList, resultEntry.DistinguishedName))
-                                                stringStack.Push(resultEntry.DistinguishedName);
+                                            if (AddStringToList(visitedGroupDNs, resultEntry.DistinguishedName))
+                                                groupStack.Push(resultEntry.DistinguishedName);
                                             AddStringToList(result, "LDAP://" + resultEntry.Attributes[CustomLDAPServerUserIDName][0].ToString().ToUpper());
                                         }
                                     }
@@ -1622,15 +1622,15 @@ namespace UMAPILib
                         else
                         {
                             Tracer.Trace(Tracer.LogMsgLevel.elmlInfo, String.Format("GroupUsers: {0} groups found.", searchResponse.Entries.Count));
-                            Stack<string> stringStack = new Stack<string>();
-                            List<string> stringList = new List<string>();
-                            AddStringToList(stringList, searchResponse.Entries[0].DistinguishedName);
-                            stringStack.Push(searchResponse.Entries[0].DistinguishedName);
-                            while (0 < stringStack.Count)
+                            Stack<string> groupStack = new Stack<string>();
+                            List<string> visitedGroupDNs = new List<string>();
+                            AddStringToList(visitedGroupDNs, searchResponse.Entries[0].DistinguishedName);
+                            groupStack.Push(searchResponse.Entries[0].DistinguishedName);
+                            while (0 < groupStack.Count)
                             {
                                 searchRequest = new SearchRequest
                                     (
-                                    stringStack.Pop(),
+                                    groupStack.Pop(),
                                     "(objectClass=" + CustomLDAPServerGroupObjectClass + ")",
                                     SearchScope.Subtree,
                                     null
@@ -1647,19 +1647,19 @@ namespace UMAPILib
                                          SearchScope.Subtree,
                                          null
                                         );
-                                        SearchResponse tmpSearchResponse = (SearchResponse)connection.SendRequest(searchRequest);
-                                        if (tmpSearchResponse.Entries.Count != 0)
-                                            for (int j = 0; j < tmpSearchResponse.Entries[0].Attributes["objectClass"].Count; j++)
+                                        SearchResponse memberResponse = (SearchResponse)connection.SendRequest(searchRequest);
+                                        if (memberResponse.Entries.Count != 0)
+                                            for (int j = 0; j < memberResponse.Entries[0].Attributes["objectClass"].Count; j++)
                                             {
-                                                if (tmpSearchResponse.Entries[0].Attributes["objectClass"][j].ToString() == CustomLDAPServerGroupObjectClass)
+                                                if (memberResponse.Entries[0].Attributes["objectClass"][j].ToString() == CustomLDAPServerGroupObjectClass)
                                                 {
-                                                    if (AddStringToList(stringList, tmpSearchResponse.Entries[0].DistinguishedName))
-                                                        stringStack.Push(tmpSearchResponse.Entries[0].DistinguishedName);
+                                                    if (AddStringToList(visitedGroupDNs, memberResponse.Entries[0].DistinguishedName))
+                                                        groupStack.Push(memberResponse.Entries[0].DistinguishedName);
                                                     break;
                                                 }
-                                                if (tmpSearchResponse.Entries[0].Attributes["objectClass"][j].ToString() == "person")
+                                                if (memberResponse.Entries[0].Attributes["objectClass"][j].ToString() == "person")
                                                 {
-                                                    AddStringToList(result, tmpSearchResponse.Entries[0].Attributes[CustomLDAPServerUserIDName][0].ToString().ToUpper());
+                                                    AddStringToList(result, memberResponse.Entries[0].Attributes[CustomLDAPServerUserIDName][0].ToString().ToUpper());
                                                     break;
                                                 }
                                             }
@@ -1708,30 +1708,30 @@ namespace UMAPILib
                         }
                         Stack<string> groups = new Stack<string>();
                         List<string> listGroups = new List<string>();
-                        string userDN = sr.Properties["distinguishedname"][0].ToString();
-                        string domainName = this.GetDomainNameByPath(userDN);
+                        string groupDN = sr.Properties["distinguishedname"][0].ToString();
+                        string domainName = this.GetDomainNameByPath(groupDN);
                         if (0 == sDomain.Length)
                         {
                             sDomain = this.GetShortDomainName(domainName);
                         }
-                        AddStringToList(listGroups, userDN);
-                        groups.Push(userDN);
+                        AddStringToList(listGroups, groupDN);
+                        groups.Push(groupDN);
                         while (0 != groups.Count)
                         {
                             ds.Filter = "(&(|(objectClass=group)(objectClass=user))(memberOf=" + EscapeLdapFilterValue(groups.Pop()) + "))";
-                            using (SearchResultCollection sr2 = ds.FindAll())
-                            foreach (SearchResult s in sr2)
+                            using (SearchResultCollection members = ds.FindAll())
+                            foreach (SearchResult member in members)
                             {
-                                String sDN = s.Properties["distinguishedname"][0].ToString();
+                                String sDN = member.Properties["distinguishedname"][0].ToString();
                                 if (this.GetDomainNameByPath(sDN) != domainName)
                                     continue;
-                                if (true == s.Properties["objectClass"].Contains("user"))
+                                if (true == member.Properties["objectClass"].Contains("user"))
                                 {
-                                    string tmpString = sDomain + @"\" + s.Properties["sAMAccountName"][0].ToString();
-                                    if (result.IndexOf(tmpString.ToUpper()) < 0)
-                                        result.Add(tmpString.ToUpper());
+                                    string ntUserName = sDomain + @"\" + member.Properties["sAMAccountName"][0].ToString();
+                                    if (result.IndexOf(ntUserName.ToUpper()) < 0)
+                                        result.Add(ntUserName.ToUpper());
                                 }
-                                else if (true == s.Properties["objectClass"].Contains("group"))
+                                else if (true == member.Properties["objectClass"].Contains("group"))
                                 {
                                     if (AddStringToList(listGroups, sDN))
                                         groups.Push(sDN);

@@ -334,7 +334,7 @@ namespace UMAPILib
             catch (COMException e) { throw e; }
         }
 
-        private void GrantPermission(string UserIdSGBD, UmapiEnums.UmapiPermissionStatusEnum UMAPIPermission)
+        private void GrantPermission(string UserIdSGBD, UmapiEnums.UmapiPermissionStatusEnum permissionStatus)
         {
             if (m_bIsUserPermission)
                 return;
@@ -344,7 +344,7 @@ namespace UMAPILib
             Request += Schema.TBL_UMAPI_PROFILES_RIGHTS.Name;
             Request += " SET ";
             Request += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_USER_SECURITY_LEVEL1 + "='" + Schema.SQLString(UserIdSGBD) + "',";
-            Request += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UMAPIPermission).ToString();
+            Request += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)permissionStatus).ToString();
             Request += " WHERE ";
             Request += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + "='" + Schema.SQLString(m_ProfileCode) + "'";
             Request += " AND ";
@@ -373,13 +373,13 @@ namespace UMAPILib
                Request += "('" + Schema.SQLString(m_ProfileCode.ToUpper()) + "',";
                Request += m_FunctionCode.ToString() + ",'";
                Request += Schema.SQLString(UserIdSGBD) + "',";
-               Request += ((int)UMAPIPermission).ToString() + ")";
+               Request += ((int)permissionStatus).ToString() + ")";
                lRowsAffected = this.ExecuteNonQuerySQL(Request);
             }
 
             if (0 < lRowsAffected)
             {
-               m_Status = UMAPIPermission; // if not inserted or Update, do not change status
+               m_Status = permissionStatus; // if not inserted or Update, do not change status
             }
 
             m_pProfile.RazRightsMap();

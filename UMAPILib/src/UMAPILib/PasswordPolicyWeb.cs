@@ -305,10 +305,10 @@ namespace UMAPILib
                 XlConfiguration_set_Property_Web(cszPasswordPolicyLockoutAfterNAttempts, value.ToString());
                 // The audit text key ends in "True" for a positive value and "False" otherwise, so
                 // 0 is logged with the ".False" wording.
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.AccountsLockoutAfterAttemtsCount." + (value > 0).ToString(), m_iAuditLang), value.ToString()));
 
-                    m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                    m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -359,10 +359,10 @@ namespace UMAPILib
                     qualifier = resourceManager.GetString("UMAPISetting.Seconds", m_iAuditLang);
                 }
 
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                     String.Format(resourceManager.GetString("UMAPISetting.AccountsLockoutPeriod", m_iAuditLang), lockoutPeriod > 0 ? lockoutPeriod.ToString() : "", qualifier));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -398,10 +398,10 @@ namespace UMAPILib
                     qualifier = resourceManager.GetString("UMAPISetting.Days", m_iAuditLang);
                 }
 
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                     String.Format(resourceManager.GetString("UMAPISetting.AccountsPasswordValidityPeriod." + (value != System.TimeSpan.MinValue).ToString(), m_iAuditLang), period, qualifier));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -420,10 +420,10 @@ namespace UMAPILib
                 XlConfiguration_set_Property_Web(cszPasswordPolicyDefaultPassword, value);
                 // The audit line says only whether a default password is set ("True") or empty
                 // ("False"), never the value itself.
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                     resourceManager.GetString("UMAPISetting.AccountsDefaultPassword." + (value != "").ToString(), m_iAuditLang));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -458,10 +458,10 @@ namespace UMAPILib
                     qualifier = resourceManager.GetString("UMAPISetting.Days", m_iAuditLang);
                 }
 
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                     String.Format(resourceManager.GetString("UMAPISetting.AccountsDefaultPasswordValidityPeriod." + (value != System.TimeSpan.MinValue).ToString(), m_iAuditLang), period, qualifier));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -481,10 +481,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszPasswordPolicyMinLength, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.AccountsMinPasswordLength." + (value > 0).ToString(), m_iAuditLang), value.ToString()));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -503,10 +503,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszPasswordPolicyMinDigitsCount, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.AccountsMinDigitsInPassword." + (value > 0).ToString(), m_iAuditLang), value.ToString()));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -525,10 +525,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszPasswordPolicyMinCapitalLettersCount, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.AccountsMinCapLettersInPassword." + (value > 0).ToString(), m_iAuditLang), value.ToString()));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -548,10 +548,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszPasswordPolicyPasswordHistoryLength, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.AccountsCheckPasswordsHistoryLength." + (value > 0).ToString(), m_iAuditLang), value.ToString()));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -572,10 +572,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszPasswordPolicyPasswordNotEqualUserName, value.ToString(), cszUmapiPasswordPolicyExtKey);
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettings", m_iAuditLang),
                             resourceManager.GetString("UMAPISetting.AccountsCheckPasswordsDifferFromUserName." + value.ToString(), m_iAuditLang));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -620,10 +620,10 @@ namespace UMAPILib
                 XlConfiguration_set_Property_Web(cszOTPLockoutAfterNAttempts, value.ToString());
                 // One-time-code settings are audited through the Audit.UMAPIChangeSettingsDblAuth
                 // template rather than Audit.UMAPIChangeSettings.
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsDblAuth", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsDblAuth", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.OTPAccountsLockoutAfterAttemtsCount." + (value > 0).ToString(), m_iAuditLang), value.ToString()));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -672,10 +672,10 @@ namespace UMAPILib
                     qualifier = resourceManager.GetString("UMAPISetting.Seconds", m_iAuditLang);
                 }
 
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsDblAuth", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsDblAuth", m_iAuditLang),
                     String.Format(resourceManager.GetString("UMAPISetting.OTPAccountsLockoutPeriod", m_iAuditLang), lockoutPeriod > 0 ? lockoutPeriod.ToString() : "", qualifier));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -696,10 +696,10 @@ namespace UMAPILib
                 XlConfiguration_set_Property_Web(cszSAPolicyCheckCRLMode, value.ToString());
                 // Secure-authentication settings are audited through the
                 // Audit.UMAPIChangeSettingsSecure template.
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.SecureAuthenticationCheckCRLMode", m_iAuditLang), value.ToString()));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -717,10 +717,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszSAPolicyCheckCRLFlag, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.SecureAuthenticationCheckCRLFlag", m_iAuditLang), value.ToString()));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -740,10 +740,10 @@ namespace UMAPILib
                 XlConfiguration_set_Property_Web(cszSAPolicyCheckDates, value.ToString());
                 // The audit wording is chosen only by the "True"/"False" suffix; no value is
                 // inserted into it.
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.SecureAuthenticationCheckCertificateDates." + (value.ToString()), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -760,10 +760,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszSAPolicyCheckSignature, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.SecureAuthenticationCheckCertificateSignature." + (value.ToString()), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -780,10 +780,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszSAPolicyPurgePeriod, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsSecure", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.SecureAuthenticationPurgePeriod", m_iAuditLang), value));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -821,10 +821,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszActivateUsers, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.ActivateUsers." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -841,10 +841,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszActivateSites, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.ActivateSites." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -861,10 +861,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszActivateProfiles, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.ActivateProfiles." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -882,10 +882,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszActivateBankReport, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.ActivateBankreport." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool ActivateBankdelete
@@ -901,10 +901,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszActivateBankDelete, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.ActivateBankdelete." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool ActivateBankexport
@@ -920,10 +920,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszActivateBankExport, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.ActivateBankexport." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool ActivateWorkflow
@@ -939,10 +939,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszActivateWorkflow, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.ActivateWorkflow." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool ActivateCtrlproc
@@ -958,10 +958,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszActivateCtrlproc, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsActivation", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.ActivateCtrlproc." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -980,10 +980,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesUsers, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesUsers." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -1000,10 +1000,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesSites, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesSites." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -1020,10 +1020,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesProfiles, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesProfiles." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool FourEyesParams
@@ -1039,10 +1039,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesParams, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesParams." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool FourEyesConception
@@ -1058,10 +1058,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesConception, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesConception." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool FourEyesCorrespondances
@@ -1077,10 +1077,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesCorrespondances, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesCorrespondances." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool FourEyesThdpartlist
@@ -1096,10 +1096,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesThdpartlist, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesThdpartlist." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool FourEyesBankreport
@@ -1115,10 +1115,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesBankreport, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesBankreport." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
         public bool FourEyesBankdelete
@@ -1134,10 +1134,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesBankdelete, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesBankdelete." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -1154,10 +1154,10 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszFourEyesBankexport, value.ToString());
-                string querydef = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
+                string auditMessage = String.Format(resourceManager.GetString("Audit.UMAPIChangeSettingsFourEyes", m_iAuditLang),
                             String.Format(resourceManager.GetString("UMAPISetting.FourEyesBankexport." + value.ToString(), m_iAuditLang)));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(querydef);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 

@@ -316,13 +316,13 @@ namespace UMAPILib
                 // The claim is an array of profile dictionaries, and each one is scanned entry by
                 // entry. If several profiles hold an "email", the last one read wins: with
                 // profiles [{email:a},{email:b}] the result is b.
-                foreach (dynamic k in (lJson_Result.ContainsKey("https://sage.com/sci/profiles") ? lJson_Result["https://sage.com/sci/profiles"] : new object[0]))
+                foreach (dynamic profile in (lJson_Result.ContainsKey("https://sage.com/sci/profiles") ? lJson_Result["https://sage.com/sci/profiles"] : new object[0]))
                 {
-                    foreach (dynamic dic in k)
+                    foreach (dynamic claimEntry in profile)
                     {
-                        if (dic.Key == "email")
+                        if (claimEntry.Key == "email")
                         {
-                            sEmail = dic.Value;
+                            sEmail = claimEntry.Value;
                         }
                     }
                 }
@@ -344,11 +344,11 @@ namespace UMAPILib
         /// </summary>
         public ClaimsPrincipal ValidateToken(string p_strIdToken, string[] p_arrAudience)
         {
-            string JsonWebKey = IdProvSsoJsonWebKey;
+            string jsonWebKeySetText = IdProvSsoJsonWebKey;
             ClaimsPrincipal principal = null;
             // An empty stored key set means SetIdpConfig never wrote one. Without keys no
             // signature could be checked, so the call stops here.
-            if (string.IsNullOrWhiteSpace(JsonWebKey))
+            if (string.IsNullOrWhiteSpace(jsonWebKeySetText))
             {
                 m_umapiuser.SystemAudit.AddSystemErrorLog("IdProvSsoJsonWebKey IS EMPTY.");
                 throw new Exception("IdProvSsoJsonWebKey IS EMPTY.");
@@ -356,7 +356,7 @@ namespace UMAPILib
 
             // Parses the reassembled JSON from IdProvSsoJsonWebKey; malformed JSON throws here,
             // outside the try block, and without an audit entry.
-            var jsonWebKeySet = new JsonWebKeySet(JsonWebKey);
+            var jsonWebKeySet = new JsonWebKeySet(jsonWebKeySetText);
 
             // Tokens without an expiry or a signature are rejected outright. The issuer must match
             // exactly the "issuer" value stored by SetIdpConfig.
@@ -414,31 +414,31 @@ namespace UMAPILib
             XlConfiguration_set_Property_Web(SageIDV2SecurityWeb.cszIdProvSsoUrlAuth, m_IdpJsonConfig["authorization_endpoint"], SageIDV2SecurityWeb.cszUmapiSageIDV2Key);
             // Each audit entry nests a setting-specific message, which carries the new value,
             // inside the common "settings changed" template, both in the audit culture.
-            String sString = String.Format(
+            String auditMessage = String.Format(
                                 resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                                 String.Format(resourceManager.GetString("UMAPISettingSageIDV2.FCSIdProvSsoUrlAuthChanged", m_iAuditLang), m_IdpJsonConfig["authorization_endpoint"]));
-            m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+            m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
 
             //2.2 change token_endpoint
             XlConfiguration_set_Property_Web(SageIDV2SecurityWeb.cszIdProvSsoUrlToken, m_IdpJsonConfig["token_endpoint"], SageIDV2SecurityWeb.cszUmapiSageIDV2Key);
-            sString = String.Format(
+            auditMessage = String.Format(
                                 resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                                 String.Format(resourceManager.GetString("UMAPISettingSageIDV2.FCSIdProvSsoUrlTokenChanged", m_iAuditLang), m_IdpJsonConfig["token_endpoint"]));
-            m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+            m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
 
             //2.3 change userinfo_endpoint
             XlConfiguration_set_Property_Web(SageIDV2SecurityWeb.cszIdProvSsoUrlUserInfo, m_IdpJsonConfig["userinfo_endpoint"], SageIDV2SecurityWeb.cszUmapiSageIDV2Key);
-            sString = String.Format(
+            auditMessage = String.Format(
                     resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                     String.Format(resourceManager.GetString("UMAPISettingSageIDV2.FCSIdProvSsoUrlUserInfoChanged", m_iAuditLang), m_IdpJsonConfig["userinfo_endpoint"]));
-            m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+            m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
 
             //2.4 change issuer
             XlConfiguration_set_Property_Web(SageIDV2SecurityWeb.cszIdProvSsoIssuer, m_IdpJsonConfig["issuer"], SageIDV2SecurityWeb.cszUmapiSageIDV2Key);
-            sString = String.Format(
+            auditMessage = String.Format(
                     resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                     String.Format(resourceManager.GetString("UMAPISettingSageIDV2.FCSIdProvSsoIssuerChanged", m_iAuditLang), m_IdpJsonConfig["issuer"]));
-            m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+            m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
 
             //3 write json Web Key based on result
 
@@ -453,13 +453,13 @@ namespace UMAPILib
             XlConfiguration_set_Property_Web(cszIdProvSsoJsonWebKey, m_JsonWebKeyConfig.Substring(iSegmentLength * 3), cszUmapiSageIDV2Key + "4");
 
             //4 Audit JSON WEB KEY Changed
-            sString = String.Format(
+            auditMessage = String.Format(
                     resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                     String.Format(resourceManager.GetString("UMAPISettingSageIDV2.FCSIdProvSsoJsonWebKeyChanged", m_iAuditLang)));
 
 
             // One audit entry covers the whole key set, and it does not include the key text.
-            m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+            m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
         }
 
         static System.Resources.ResourceManager _resourceManager;
@@ -540,10 +540,10 @@ namespace UMAPILib
                 // value.ToString() gives "True" or "False". That text is stored, and it also
                 // selects the resource key, for example UMAPISettingSageIDV2.SageIDV2Enabled.True.
                 XlConfiguration_set_Property_Web(cszUseSolviVanV2, value.ToString(), cszUmapiSageIDV2Key);
-                String sString = String.Format(
+                String auditMessage = String.Format(
                                   resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                                   String.Format(resourceManager.GetString(String.Format("UMAPISettingSageIDV2.SageIDV2Enabled.{0}", value.ToString()), m_iAuditLang)));
-                m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -567,10 +567,10 @@ namespace UMAPILib
                 // As with SageIDV2Enabled, the stored "True"/"False" text also picks the
                 // ProductionEnvironment.True or .False audit message.
                 XlConfiguration_set_Property_Web(cszUseProductionEnvironment, value.ToString(), cszUmapiSageIDV2Key);
-                String sString = String.Format(
+                String auditMessage = String.Format(
                                   resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                                   String.Format(resourceManager.GetString(String.Format("UMAPISettingSageIDV2.ProductionEnvironment.{0}", value.ToString()), m_iAuditLang)));
-                m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -586,11 +586,11 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszClientID, value, cszUmapiSageIDV2Key);
-                string sString = String.Format(
+                string auditMessage = String.Format(
                                  resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                                  String.Format(resourceManager.GetString("UMAPISettingSageIDV2.FCSClientIDChanged", m_iAuditLang), value));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
 
             }
         }
@@ -608,11 +608,11 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszClientSecret, value, cszUmapiSageIDV2Key);
-                String sString = String.Format(
+                String auditMessage = String.Format(
                                   resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                                   String.Format(resourceManager.GetString("UMAPISettingSageIDV2.FCSClientSecretChanged", m_iAuditLang), "********"));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 
@@ -628,11 +628,11 @@ namespace UMAPILib
             set
             {
                 XlConfiguration_set_Property_Web(cszProfile, value, cszUmapiSageIDV2Key);
-                String sString = String.Format(
+                String auditMessage = String.Format(
                                   resourceManager.GetString("Audit.UMAPIChangeSettingsSageIDV2", m_iAuditLang),
                                   String.Format(resourceManager.GetString("UMAPISettingSageIDV2.FCSProfileChanged", m_iAuditLang), value));
 
-                m_umapiuser.SystemAudit.AddSystemInfoLog(sString);
+                m_umapiuser.SystemAudit.AddSystemInfoLog(auditMessage);
             }
         }
 

@@ -600,7 +600,7 @@ namespace UMAPILib
         /// <param name="solviVanEmail">Email address of the SolviVan account to unregister.</param>
         public void Unregister(string solviVanEmail)
         {
-            Guid _resultId = Guid.Empty;
+            Guid identityId = Guid.Empty;
 
             // Create the request.
             using (IdentityManagementServiceSoapClient identityManagementServiceClient = GetIdentityManagementServiceSoapClient())
@@ -623,7 +623,7 @@ namespace UMAPILib
                     if (null != resp && null != resp.UserIdentities && 
                         1 == resp.UserIdentities.Length && resp.UserIdentities[0].EmailAddress == solviVanEmail)
                     {
-                        _resultId = resp.UserIdentities[0].Id;
+                        identityId = resp.UserIdentities[0].Id;
                     }
 
                 }
@@ -636,7 +636,7 @@ namespace UMAPILib
                 }
 
 
-                if (Guid.Empty == _resultId)
+                if (Guid.Empty == identityId)
                 {
                     string message = string.Format("Error during Unregister('{0}'): User account does not exist.", solviVanEmail);
 
@@ -650,7 +650,7 @@ namespace UMAPILib
             {
                 userAccountManagementServiceClient.Open();
 
-                UnregisterFromWebApplicationRequest unregisterRequest = new UnregisterFromWebApplicationRequest { IdentityId = _resultId };
+                UnregisterFromWebApplicationRequest unregisterRequest = new UnregisterFromWebApplicationRequest { IdentityId = identityId };
 
                 // Send the request to the service.
                 try
@@ -695,11 +695,11 @@ namespace UMAPILib
 
 		private IdentityManagementServiceSoapClient GetIdentityManagementServiceSoapClient()
 		{
-			IdentityManagementServiceSoapClient userAccountServiceClient = new IdentityManagementServiceSoapClient(GetHttpBinding(), GetEndpointAddress("IdentityManagementService"));
+			IdentityManagementServiceSoapClient identityServiceClient = new IdentityManagementServiceSoapClient(GetHttpBinding(), GetEndpointAddress("IdentityManagementService"));
 
-			SetClientCredentials(userAccountServiceClient.ClientCredentials);
+			SetClientCredentials(identityServiceClient.ClientCredentials);
 
-			return userAccountServiceClient;
+			return identityServiceClient;
 		}
 
 		/// <summary>

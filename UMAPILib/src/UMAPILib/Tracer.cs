@@ -62,19 +62,19 @@ namespace UMAPILib
 					}
 
 					// attach to log4net logger 
-					Logger log = hierarchy.GetLogger(type, hierarchy.LoggerFactory) as Logger;
-					if (log != null)
+					Logger logger = hierarchy.GetLogger(type, hierarchy.LoggerFactory) as Logger;
+					if (logger != null)
 					{
 						// Check if already configured
-						if (hierarchy.Configured == true && log.Appenders.Count > 0)
+						if (hierarchy.Configured == true && logger.Appenders.Count > 0)
 						{
 							return;
 						}
 
-						log.Additivity = false;
+						logger.Additivity = false;
 
 						// debug level
-						log.Level = log4net.Core.Level.All;
+						logger.Level = log4net.Core.Level.All;
 
 						// Configure rolling file appender
 						RollingFileAppender appender = new RollingFileAppender();
@@ -96,7 +96,7 @@ namespace UMAPILib
 						appender.MaxSizeRollBackups = 2;
 
 						appender.ActivateOptions();
-						log.AddAppender(appender);
+						logger.AddAppender(appender);
 
 						hierarchy.Configured = true;
 					}
@@ -166,11 +166,11 @@ namespace UMAPILib
 			StackTrace st = new StackTrace(e, true);
 			locationMessage = crLf + "Stack:";
 
-			for (int numberOfFrames = st.FrameCount - 1; numberOfFrames >= 0; numberOfFrames--)
+			for (int frameIndex = st.FrameCount - 1; frameIndex >= 0; frameIndex--)
 			{
-				StackFrame sf = st.GetFrames()[numberOfFrames];
+				StackFrame sf = st.GetFrames()[frameIndex];
 
-				string newline = string.Format("{0}{1} ({2} [row {3}, col {4}])",
+				string frameLine = string.Format("{0}{1} ({2} [row {3}, col {4}])",
 												crLf,
 												sf.GetMethod(),
 												Path.GetFileName(sf.GetFileName()),
@@ -178,7 +178,7 @@ namespace UMAPILib
 												sf.GetFileColumnNumber());
 
 				crLf += "---";
-				locationMessage += newline;
+				locationMessage += frameLine;
 			}
 
 			return locationMessage;
