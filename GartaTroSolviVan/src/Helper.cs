@@ -31,20 +31,20 @@ namespace GartaTro.SolviVan
         #region methodes privées
         private string GetUrl()
         {
-            string t = "";
+            string url = "";
 
             try
             {
-                t = _Environnement == "Pre-Production" ? ConfigurationManager.AppSettings["SolviVan.PreProd.Url"] : ConfigurationManager.AppSettings["SolviVan.Prod.Url"];
+                url = _Environnement == "Pre-Production" ? ConfigurationManager.AppSettings["SolviVan.PreProd.Url"] : ConfigurationManager.AppSettings["SolviVan.Prod.Url"];
             }
             catch (Exception ) { }
 
-            if (string.IsNullOrEmpty(t))
+            if (string.IsNullOrEmpty(url))
             {
-                t = _Environnement == "Pre-Production" ? "https://api.sso.staging.services.example/SSO/WebSSOService" : "https://api.sso.services.example/SSO/WebSSOService";
+                url = _Environnement == "Pre-Production" ? "https://api.sso.staging.services.example/SSO/WebSSOService" : "https://api.sso.services.example/SSO/WebSSOService";
             }
 
-            return t;
+            return url;
         }
         #endregion methodes privées
 
@@ -675,10 +675,10 @@ namespace GartaTro.SolviVan
             {
                 _xml.Clear();
 
-                string decodenotif = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(postdata));
+                string decodedNotification = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(postdata));
 
                 XmlDocument doc = new XmlDocument { XmlResolver = null };
-                doc.LoadXml(decodenotif);
+                doc.LoadXml(decodedNotification);
 
                 XmlNamespaceManager nsmgr = new XmlNamespaceManager(doc.NameTable);
                 nsmgr.AddNamespace("sso", "http://sso.sage.com");
@@ -721,9 +721,9 @@ namespace GartaTro.SolviVan
             try
             {
                 _xml.Clear();
-                string decodenotif = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(postdata));
+                string decodedNotification = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(postdata));
                 XmlDocument doc = new XmlDocument { XmlResolver = null };
-                doc.LoadXml(decodenotif);
+                doc.LoadXml(decodedNotification);
 
                 XmlNamespaceManager nsmgr = new XmlNamespaceManager(doc.NameTable);
                 nsmgr.AddNamespace("sso", "http://sso.sage.com");
@@ -733,12 +733,9 @@ namespace GartaTro.SolviVan
                     @"/sso:Notification/sso:Parameters/sso:Parameter[sso:Name=""Timestamp""]/sso:Value", nsmgr).InnerText,
                     XmlDateTimeSerializationMode.RoundtripKind);
 
-                DateTime Date = DateTime.UtcNow;
-                TimeSpan Extended = new TimeSpan(0, 0, 0, extendedtime);
+                DateTime newExpiry = DateTime.UtcNow + new TimeSpan(0, 0, 0, extendedtime);
 
-                Date = Date + Extended;
-
-                if (Date > TimeStamp)
+                if (newExpiry > TimeStamp)
                 {
                     ServicePointManager.SecurityProtocol = (SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13); // TLS1.2 & TLS1.3
                     BasicHttpBinding binding = new BasicHttpBinding();
@@ -752,7 +749,7 @@ namespace GartaTro.SolviVan
                             new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                         ws.Open();
                         GalsaRel.ServiceReferences.SessionExtendRequest request =
-                            new GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = Date, SessionExpirySpecified = true };
+                            new GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = newExpiry, SessionExpirySpecified = true };
                         GalsaRel.ServiceReferences.SessionExtendResponse response = ws.SessionExtend(request);
                     }
                 }
@@ -779,9 +776,7 @@ namespace GartaTro.SolviVan
         {
             try
             {
-                DateTime Date = DateTime.UtcNow;
-                TimeSpan Extended = new TimeSpan(0, 0, 0, extendedtime);
-                Date = Date + Extended;
+                DateTime newExpiry = DateTime.UtcNow + new TimeSpan(0, 0, 0, extendedtime);
 
                 ServicePointManager.SecurityProtocol = (SecurityProtocolType.Tls12 | SecurityProtocolType.Tls13); // TLS1.2 & TLS1.3
                 BasicHttpBinding binding = new BasicHttpBinding();
@@ -795,7 +790,7 @@ namespace GartaTro.SolviVan
                         new System.Security.Cryptography.X509Certificates.X509Certificate2(this.CertificateFileName, this.CertificatePassword);
                     ws.Open();
                     GalsaRel.ServiceReferences.SessionExtendRequest request =
-                        new GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = Date, SessionExpirySpecified = true };
+                        new GalsaRel.ServiceReferences.SessionExtendRequest { SessionId = new Guid(ssoSessionId), SessionExpiry = newExpiry, SessionExpirySpecified = true };
                     GalsaRel.ServiceReferences.SessionExtendResponse response = ws.SessionExtend(request);
                     _xml["UserAuthenticationToken"] = response.UserAuthenticationToken;
                 }
@@ -822,19 +817,19 @@ namespace GartaTro.SolviVan
         /// <returns> decrypt string</returns>
         private string DecryptToken(string ssoauth)
         {
-            using (System.Security.Cryptography.Aes sjcl = System.Security.Cryptography.Aes.Create())
+            using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
             {
-                sjcl.Mode = System.Security.Cryptography.CipherMode.CBC;
-                sjcl.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
-                sjcl.Key = Convert.FromBase64String(_EncKEY);
-                sjcl.IV = Convert.FromBase64String(_EncIV);
-                byte[] dataEncode = null;
-                using (System.Security.Cryptography.ICryptoTransform decryptor = sjcl.CreateDecryptor())
+                aes.Mode = System.Security.Cryptography.CipherMode.CBC;
+                aes.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
+                aes.Key = Convert.FromBase64String(_EncKEY);
+                aes.IV = Convert.FromBase64String(_EncIV);
+                byte[] decryptedBytes = null;
+                using (System.Security.Cryptography.ICryptoTransform decryptor = aes.CreateDecryptor())
                 {
-                    byte[] readEncode = Convert.FromBase64String(ssoauth);
-                    dataEncode = decryptor.TransformFinalBlock(readEncode, 0, readEncode.Length);
+                    byte[] encryptedBytes = Convert.FromBase64String(ssoauth);
+                    decryptedBytes = decryptor.TransformFinalBlock(encryptedBytes, 0, encryptedBytes.Length);
                 }
-                return System.Convert.ToBase64String(dataEncode);
+                return System.Convert.ToBase64String(decryptedBytes);
             }
         }
 
@@ -844,19 +839,19 @@ namespace GartaTro.SolviVan
         /// <returns> encrypt string</returns>
         private string EncryptToken(string token)
         {
-            using (System.Security.Cryptography.Aes sjcl = System.Security.Cryptography.Aes.Create())
+            using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
             {
-                sjcl.Mode = System.Security.Cryptography.CipherMode.CBC;
-                sjcl.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
-                sjcl.Key = Convert.FromBase64String(_EncKEY);
-                sjcl.IV = Convert.FromBase64String(_EncIV);
-                byte[] dataEncode = null;
-                using (System.Security.Cryptography.ICryptoTransform encryptor = sjcl.CreateEncryptor())
+                aes.Mode = System.Security.Cryptography.CipherMode.CBC;
+                aes.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
+                aes.Key = Convert.FromBase64String(_EncKEY);
+                aes.IV = Convert.FromBase64String(_EncIV);
+                byte[] encryptedBytes = null;
+                using (System.Security.Cryptography.ICryptoTransform encryptor = aes.CreateEncryptor())
                 {
-                    byte[] readEncode = Convert.FromBase64String(token);
-                    dataEncode = encryptor.TransformFinalBlock(readEncode, 0, readEncode.Length);
+                    byte[] tokenBytes = Convert.FromBase64String(token);
+                    encryptedBytes = encryptor.TransformFinalBlock(tokenBytes, 0, tokenBytes.Length);
                 }
-                return System.Convert.ToBase64String(dataEncode);
+                return System.Convert.ToBase64String(encryptedBytes);
             }
         }
 

@@ -30,12 +30,12 @@ namespace GartaTro.SolviVan
             _sob.IsSBO = 1;/// Version Individuelle
             _sob.UserName = _emailAddress = emailAddress;
 
-            var lines = _emailAddress.Split(new char[] { '@' });
-            if (lines.Length > 0)
+            var emailParts = _emailAddress.Split(new char[] { '@' });
+            if (emailParts.Length > 0)
             {
                 try
                 {
-                    var names = lines[0].Split(new char[] { '.' });
+                    var names = emailParts[0].Split(new char[] { '.' });
                     if (names.Length > 0)
                     {
                         _userFirstName = names[0];
@@ -43,10 +43,10 @@ namespace GartaTro.SolviVan
                     }
                     else
                     {
-                        _userFirstName = _userName = lines[0];
+                        _userFirstName = _userName = emailParts[0];
                     }
                 }
-                catch { _userFirstName = _userName = lines[0]; }
+                catch { _userFirstName = _userName = emailParts[0]; }
             }
 
             _countryCode = "FR";
@@ -71,9 +71,8 @@ namespace GartaTro.SolviVan
 
         private string DateTimeNowToSQL()
         {
-            var t = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             var s = new StringBuilder();
-            s.AppendFormat("{{ts '{0}'}}", t);
+            s.AppendFormat("{{ts '{0}'}}", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             return s.ToString();
         }
 
