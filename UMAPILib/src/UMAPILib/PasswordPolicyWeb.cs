@@ -29,7 +29,7 @@ namespace UMAPILib
     public class PasswordPolicyWeb : BaseObject, IPasswordPolicy
     {
         /**
-         * Keys of xConfiguration's properties
+         * Keys of XlConfiguration's properties
          */
         private const string cszUmapiPasswordPolicyExtKey = "UMAPI_PP_EXT";
         /// <summary>

@@ -94,8 +94,8 @@ namespace UMAPILib
 			MSG_WEB_SESSION_TIMEOUT = 0xc0000044,       //   Authentication to WEB Session timeout
 			MSG_WEB_SESSION_TOKEN_UNKNOWN = 0xc0000045, //   Authentication to WEB Session unknown
 			MSG_REINIT_TWOFACTOR_AUTH = 0xc0000046,     //   Authentication 2FA reinitialization
-			MSG_USER_IS_INACTIVE = 0xc0000047,          //   USER is inactive VAN-1379
-			MSG_USER_SITES_ARE_INACTIVE = 0xc0000048,   //   Sites of the user are inactive VAN-1389
+			MSG_USER_IS_INACTIVE = 0xc0000047,          //   USER is inactive
+			MSG_USER_SITES_ARE_INACTIVE = 0xc0000048,   //   Sites of the user are inactive
 			MSG_USER_NOT_IN_SAML_AUTH = 0xc0000049,     //   User not in SAML authentication
 			MSG_SAML_METADATA_UNKNOWN = 0xc0000050,     //   SAML Metadata unknown
 			MSG_SAML_ISSUER_UNKNOWN = 0xc0000051,       //   SAML Issuer unknown
