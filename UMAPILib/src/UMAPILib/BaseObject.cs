@@ -846,7 +846,7 @@ namespace UMAPILib
             if (DateTime.MinValue == serverDateTime)
                 return serverDateTime;
             // just an arbitrary inferior limit to not have an overflow when doing the calculs
-            if ((long)(100000000) >= (DateTime.MaxValue - serverDateTime).Ticks)
+            if (100000000 >= (DateTime.MaxValue - serverDateTime).Ticks)
                 return DateTime.MaxValue;
 
             string sqlCmd = Schema.QUERY_SELECT_DATE(this);

@@ -64,7 +64,7 @@ namespace UMAPILib
                 string sKeyValue = BaseObject.XlConfiguration_get_Property(cszNTSecurityUseCustomLDAPServer);
                 if (sKeyValue == null || sKeyValue.Length == 0)
                     sKeyValue = "false";
-                return (bool)Boolean.Parse(sKeyValue);
+                return Boolean.Parse(sKeyValue);
             }
             set
             {
@@ -79,7 +79,7 @@ namespace UMAPILib
                 string sKeyValue = BaseObject.XlConfiguration_get_Property(cszNTSecurityUseSecondaryLDAPServer, cszUmapiLdapSecondaryKey);
                 if (sKeyValue == null || sKeyValue.Length == 0)
                     sKeyValue = "false";
-                return (bool)Boolean.Parse(sKeyValue);
+                return Boolean.Parse(sKeyValue);
             }
             set
             {
@@ -154,7 +154,7 @@ namespace UMAPILib
                 string sKeyValue = BaseObject.XlConfiguration_get_Property(cszNTSecurityCustomLDAPServerUseSSL);
                 if (sKeyValue == null || sKeyValue.Length == 0)
                     sKeyValue = "false";
-                return (bool)Boolean.Parse(sKeyValue);
+                return Boolean.Parse(sKeyValue);
             }
             set
             {
@@ -169,7 +169,7 @@ namespace UMAPILib
                 string sKeyValue = BaseObject.XlConfiguration_get_Property(cszNTSecuritySecondaryLDAPServerUseSSL, cszUmapiLdapSecondaryKey);
                 if (sKeyValue == null || sKeyValue.Length == 0)
                     sKeyValue = "false";
-                return (bool)Boolean.Parse(sKeyValue);
+                return Boolean.Parse(sKeyValue);
             }
             set
             {

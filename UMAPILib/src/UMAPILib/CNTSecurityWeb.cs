@@ -1468,9 +1468,7 @@ namespace UMAPILib
                     }
                     if (0 == sDomain.Length)
                     {
-                        String sUserDN = sr.Properties["distinguishedname"][0].ToString();
-                        String sDomainName = GetDomainNameByPath(sUserDN);
-                        sDomain = GetShortDomainName(sDomainName);
+                        sDomain = GetShortDomainName(GetDomainNameByPath(sr.Properties["distinguishedname"][0].ToString()));
                     }
 
                     foreach (string group in sr.Properties["memberOf"])

@@ -135,9 +135,9 @@ namespace UMAPILib
         public void Refresh()
         {
             if (m_bIsUserPermission)
-                m_pUserAsProfile.RefreshPermission((IUMAPIPermission)this);
+                m_pUserAsProfile.RefreshPermission(this);
             else
-                m_pProfile.RefreshPermission((IUMAPIPermission)this);
+                m_pProfile.RefreshPermission(this);
         }
 
         public void ValidateEx()

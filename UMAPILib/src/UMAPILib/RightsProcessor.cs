@@ -93,8 +93,7 @@ namespace UMAPILib
           return;
         rightDesc.m_WarningChildClosed = true;
       }
-      int l_parent = m_pDatabase.GetParent(_parentCode);
-      SetWarnings(l_parent);
+      SetWarnings(m_pDatabase.GetParent(_parentCode));
 
     }
   }

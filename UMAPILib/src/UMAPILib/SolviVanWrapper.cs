@@ -746,8 +746,7 @@ namespace UMAPILib
 
 		private void SetClientCredentials(System.ServiceModel.Description.ClientCredentials clientCredentials)
 		{
-			X509Certificate2 certificate = GetClientCertificate();
-			clientCredentials.ClientCertificate.Certificate = certificate;
+			clientCredentials.ClientCertificate.Certificate = GetClientCertificate();
 			clientCredentials.ServiceCertificate.Authentication.CertificateValidationMode = System.ServiceModel.Security.X509CertificateValidationMode.ChainTrust;
 			clientCredentials.ServiceCertificate.Authentication.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
 		}

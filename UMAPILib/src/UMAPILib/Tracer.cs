@@ -190,11 +190,10 @@ namespace UMAPILib
 			string key_tracerEnable = "N";
 			try
 			{
-				string leSubKey = registryUMAPIPath;
 				// usage of OpenSubKey is deffirent to read from registry path
 				// the 2nd value false meaning get the key as read only.
                 RegistryKey regKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(
-					leSubKey, false);
+					registryUMAPIPath, false);
 
 				if (regKey != null)
 				{
