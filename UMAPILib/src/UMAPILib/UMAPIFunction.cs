@@ -650,7 +650,7 @@ namespace UMAPILib
                             //insert into DBase
                             functionDesc.m_Code = int.Parse(code);
                             functionDesc.m_Parent = int.Parse(parent);
-                            ImportGetDescription(functionDesc.m_Description, (XmlElement)(object)nodeFunction, default_lang);
+                            ImportGetDescription(functionDesc.m_Description, (XmlElement)nodeFunction, default_lang);
                             string sSQL = "INSERT INTO ";
                             sSQL += Schema.TBL_UMAPI_FUNCTIONS.Name;
                             sSQL += "(" +
@@ -672,7 +672,7 @@ namespace UMAPILib
                     }
                 }
                 iOrder++;
-                Import((XmlElement)(object)nodeFunction, aFunctions, default_lang, ref p_CodeList);
+                Import((XmlElement)nodeFunction, aFunctions, default_lang, ref p_CodeList);
             }
         }
 
@@ -846,7 +846,7 @@ namespace UMAPILib
             string query = "//s[@l='";
             query += l;
             query +="']";
-            XmlNode s = (XmlNode)root.SelectSingleNode(query);
+            XmlNode s = root.SelectSingleNode(query);
             if (s != null)
                 return s.InnerText;
             return "";

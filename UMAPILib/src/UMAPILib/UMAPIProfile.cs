@@ -278,7 +278,7 @@ namespace UMAPILib
                   sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.Name;
                   sSQL += " SET ";
                   sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_USER_SECURITY_LEVEL1 + "=N'" + Schema.SQLString(m_pUser.Code) + "',";
-                  sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 0.ToString();
+                  sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionClosed).ToString();
                   sSQL += " WHERE ";
                   sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + "=N'" + Schema.SQLString(m_Code) + "'";
                   sSQL += " AND ";
@@ -291,13 +291,13 @@ namespace UMAPILib
                     sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.Name;
                     sSQL += " SET ";
                     sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_USER_SECURITY_LEVEL1 + "=N'" + Schema.SQLString(m_pUser.Code) + "',";
-                    sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 1.ToString();
+                    sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionPending).ToString();
                     sSQL += " WHERE ";
                     sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + "=N'" + Schema.SQLString(m_Code) + "'";
                     sSQL += " AND ";
                     sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_FUNCTION_CODE + "=" + _functionCode.ToString();
                     sSQL += " AND ";
-                    sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 0.ToString();
+                    sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionClosed).ToString();
                     break;
                   }
                   else if (UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel2 == slUser)
@@ -306,13 +306,13 @@ namespace UMAPILib
                     sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.Name;
                     sSQL += " SET ";
                     sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_USER_SECURITY_LEVEL2 + "=N'" + Schema.SQLString(m_pUser.Code) + "',";
-                    sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 1.ToString();
+                    sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionPending).ToString();
                     sSQL += " WHERE ";
                     sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + "=N'" + Schema.SQLString(m_Code) + "'";
                     sSQL += " AND ";
                     sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_FUNCTION_CODE + "=" + _functionCode.ToString();
                     sSQL += " AND ";
-                    sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 2.ToString();
+                    sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionOpened).ToString();
                   }
                   break;
                 case UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionOpened:
@@ -322,13 +322,13 @@ namespace UMAPILib
                   sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.Name;
                   sSQL += " SET ";
                   sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_USER_SECURITY_LEVEL2 + "=N'" + Schema.SQLString(m_pUser.Code) + "',";
-                  sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 2.ToString();
+                  sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionOpened).ToString();
                   sSQL += " WHERE ";
                   sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + "=N'" + Schema.SQLString(m_Code) + "'";
                   sSQL += " AND ";
                   sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_FUNCTION_CODE + "=" + _functionCode.ToString();
                   sSQL += " AND ";
-                  sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 1.ToString();
+                  sSQL += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionPending).ToString();
                   break;
               }
             }
@@ -366,7 +366,7 @@ namespace UMAPILib
                   sSQL += "(N'" + Schema.SQLString(m_Code) + "',";
                   sSQL += _functionCode.ToString() + ",N'";
                   sSQL += Schema.SQLString(m_pUser.Code) + "',";
-                  sSQL += 0.ToString() + ")";
+                  sSQL += ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionClosed).ToString() + ")";
                   break;
                 case UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionPending:
                   if (UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel1 == slUser)
@@ -383,7 +383,7 @@ namespace UMAPILib
                     sSQL += "(N'" + Schema.SQLString(m_Code) + "',";
                     sSQL += _functionCode.ToString() + ",N'";
                     sSQL += Schema.SQLString(m_pUser.Code) + "',";
-                    sSQL += 1.ToString() + ")";
+                    sSQL += ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionPending).ToString() + ")";
                     break;
                   }
                   else if (UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel2 == slUser)
@@ -402,7 +402,7 @@ namespace UMAPILib
                     sSQL += _functionCode.ToString() + ",N'";
                     sSQL += Schema.SQLString(rightDesc.m_UserSecurityLevel1) + "',N'";
                     sSQL += Schema.SQLString(m_pUser.Code) + "',";
-                    sSQL += 1.ToString() + ")";
+                    sSQL += ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionPending).ToString() + ")";
                     break;
                   }
                   break;
@@ -422,7 +422,7 @@ namespace UMAPILib
                   sSQL += _functionCode.ToString() + ",N'";
                   sSQL += Schema.SQLString(rightDesc.m_UserSecurityLevel1) + "',N'";
                   sSQL += Schema.SQLString(m_pUser.Code) + "',";
-                  sSQL += 2.ToString() + ")";
+                  sSQL += ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionOpened).ToString() + ")";
                   break;
               }
             }
@@ -559,14 +559,14 @@ namespace UMAPILib
         }
         else
         {
-          rightDesc = (UMAPIRightDesc)m_Rights[pFunction.Code];
+          rightDesc = m_Rights[pFunction.Code];
         }
 
-        PR.UserSecurityLevel1 = (string)rightDesc.m_UserSecurityLevel1;
-        PR.UserSecurityLevel2 = (string)rightDesc.m_UserSecurityLevel2;
-        PR.Status = (UmapiEnums.UmapiPermissionStatusEnum)rightDesc.m_Status;
+        PR.UserSecurityLevel1 = rightDesc.m_UserSecurityLevel1;
+        PR.UserSecurityLevel2 = rightDesc.m_UserSecurityLevel2;
+        PR.Status = rightDesc.m_Status;
         PR.WarningChildClosed = rightDesc.m_WarningChildClosed;
-        PR.IsNode = (bool)rightDesc.m_IsNode;
+        PR.IsNode = rightDesc.m_IsNode;
         return PR;
       }
       catch (Exception ex)
@@ -590,9 +590,9 @@ namespace UMAPILib
         if (!m_Rights.ContainsKey(iFunctionCode))
           throw new ArgumentException(String.Format("UMAPIProfile.RefreshPermission: profile '{0}', rights map doesn't contains function code '{1}'", m_Code, iFunctionCode));
         UMAPIRightDesc rightDesc = m_Rights[iFunctionCode];
-        _permission.UserSecurityLevel1 = (string)rightDesc.m_UserSecurityLevel1;
-        _permission.UserSecurityLevel2 = (string)rightDesc.m_UserSecurityLevel2;
-        _permission.Status = (UmapiEnums.UmapiPermissionStatusEnum)rightDesc.m_Status;
+        _permission.UserSecurityLevel1 = rightDesc.m_UserSecurityLevel1;
+        _permission.UserSecurityLevel2 = rightDesc.m_UserSecurityLevel2;
+        _permission.Status = rightDesc.m_Status;
         _permission.WarningChildClosed = rightDesc.m_WarningChildClosed;
       }
       catch (Exception ex)
@@ -643,7 +643,7 @@ namespace UMAPILib
         try
         {
           UMAPIPermissions Permissions = new UMAPIPermissions();
-          Permissions.Open(m_pDatabase, (IUMAPIProfile)this, (IUMAPIUser)m_pUser, 0);
+          Permissions.Open(m_pDatabase, (IUMAPIProfile)this, m_pUser, 0);
           return Permissions;
         }
         catch (Exception ex)
@@ -675,9 +675,9 @@ namespace UMAPILib
           UMAPIUsers Users = new UMAPIUsers();
           Users.CopyWorkgroupInfos(this);
           if (this.ProfileKind == UmapiEnums.UmapiProfileKindEnum.isRole)
-            Users.Open(m_pDatabase, (IUMAPIUser)this.m_pUser, this.m_Code);
+            Users.Open(m_pDatabase, this.m_pUser, this.m_Code);
           else
-            Users.OpenForSite(m_pDatabase, (IUMAPIUser)this.m_pUser, this.m_Code);
+            Users.OpenForSite(m_pDatabase, this.m_pUser, this.m_Code);
           return Users;
         }
         catch (Exception ex)
@@ -894,11 +894,11 @@ namespace UMAPILib
           sSQLQuery = "UPDATE ";
           sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.Name;
           sSQLQuery += " SET ";
-          sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 1.ToString();
+          sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionPending).ToString();
           sSQLQuery += " WHERE ";
           sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + "=N'" + Schema.SQLString(this.Code) + "'";
           sSQLQuery += " AND ";
-          sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + 2.ToString();
+          sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_OPENED + "=" + ((int)UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionOpened).ToString();
           ExecuteNonQuerySQL(sSQLQuery);
         }
 

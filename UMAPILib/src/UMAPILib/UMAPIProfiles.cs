@@ -331,8 +331,8 @@ namespace UMAPILib
                     }
                     Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "initialize profile");
 
-                    pUMAPIObject.Initialize((object)m_pDatabase,
-                                            (object)m_pUser,
+                    pUMAPIObject.Initialize(m_pDatabase,
+                                            m_pUser,
                                             lpUMAPIProfileD.m_Code,
                                             lpUMAPIProfileD.m_Name,
                                             lpUMAPIProfileD.m_Description,

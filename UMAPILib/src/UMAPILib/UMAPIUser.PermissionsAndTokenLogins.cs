@@ -278,19 +278,19 @@ namespace UMAPILib
 		#endregion
 
 		#region IUmapiAudit Members
-		public IApplicationAudit ApplicationAudit { get { return (IApplicationAudit)m_audit; } }
-		public ISystemAudit SystemAudit { get { return (ISystemAudit)m_audit;} }
-		public IFunctionalAudit FunctionalAudit { get { return (IFunctionalAudit)m_audit; } }
-		public IStmtimpAudit StmtImpAudit { get { return (IStmtimpAudit)m_audit; } }
-		public IStmtaccAudit StmtAccAudit { get { return (IStmtaccAudit)m_audit; } }
-		public IStmtintraAudit StmtIntraAudit { get { return (IStmtintraAudit)m_audit; } }
-		public IStmtopeAudit StmtOpeAudit { get { return (IStmtopeAudit)m_audit; } }
-		public IStmtstatusAudit StmtStatusAudit { get { return (IStmtstatusAudit)m_audit; } }
-		public IStmtrptAudit StmtRptAudit { get { return (IStmtrptAudit)m_audit; } }
-		public IStmtdelAudit StmtDelAudit { get { return (IStmtdelAudit)m_audit; } }
-		public IStmtexpAudit StmtExpAudit { get { return (IStmtexpAudit)m_audit; } }
-		public IStmtgrpAudit StmtGrpAudit { get { return (IStmtgrpAudit)m_audit; } }
-		public IStmtmonAudit StmtMonAudit { get { return (IStmtmonAudit)m_audit; } }
+		public IApplicationAudit ApplicationAudit { get { return m_audit; } }
+		public ISystemAudit SystemAudit { get { return m_audit;} }
+		public IFunctionalAudit FunctionalAudit { get { return m_audit; } }
+		public IStmtimpAudit StmtImpAudit { get { return m_audit; } }
+		public IStmtaccAudit StmtAccAudit { get { return m_audit; } }
+		public IStmtintraAudit StmtIntraAudit { get { return m_audit; } }
+		public IStmtopeAudit StmtOpeAudit { get { return m_audit; } }
+		public IStmtstatusAudit StmtStatusAudit { get { return m_audit; } }
+		public IStmtrptAudit StmtRptAudit { get { return m_audit; } }
+		public IStmtdelAudit StmtDelAudit { get { return m_audit; } }
+		public IStmtexpAudit StmtExpAudit { get { return m_audit; } }
+		public IStmtgrpAudit StmtGrpAudit { get { return m_audit; } }
+		public IStmtmonAudit StmtMonAudit { get { return m_audit; } }
 		#endregion
 
 		#region IUmapiUser Additional Members

@@ -371,7 +371,7 @@ namespace UMAPILib
                 
                     oProfiles.OpenForUser(m_pDatabase, m_pUser == null? Copy :m_pUser, this, "1");
 
-                    return (object)oProfiles;
+                    return oProfiles;
                 }
 				catch (Exception ex)
 				{

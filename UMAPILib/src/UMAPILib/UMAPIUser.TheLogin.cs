@@ -75,7 +75,7 @@ namespace UMAPILib
                     throw new UMAPIException(UmapiEnums.ExceptionMessagesEnum.MSG_USER_UNDEFINED, GetAuditLanguageCulture());
                 }
 
-                bool boBadUser = 0 == _ClientType && 0 != m_Code.CompareTo(sLocalUser.ToUpper());
+                bool boBadUser = UmapiEnums.UmapiUserClientTypeEnum.umapiUserClientLocal == _ClientType && 0 != m_Code.CompareTo(sLocalUser.ToUpper());
 
                 // Check Virtual user
                 if (UmapiEnums.UmapiUserClientTypeEnum.umapiUserClientSSO != _ClientType && UmapiEnums.UmapiUserClientTypeEnum.umapiUserClientSolviVan != _ClientType
@@ -262,7 +262,7 @@ namespace UMAPILib
 
                         if (!boTrustedUser && boAuthenticated)
                         {
-                            m_PasswordNT = new CPassword(_password, _passwordIsRaw ? true : false);
+                            m_PasswordNT = new CPassword(_password, _passwordIsRaw);
                         }
                     }
                     else

@@ -190,10 +190,10 @@ namespace UMAPILib
             strLocalqry += " VALUES ";
             strLocalqry += "(N'"
                 + Schema.SQLString(p_strUserCode) + "',"
-                + "0" + ",N'"
+                + ((int)UmapiEnums.UmapiSecurityLevelEnum.umapiUserStandard).ToString() + ",N'"
                 + Schema.TBL_UMAPI_USERS.COL_LANG_VALUES.LANG_UNDEFINED + "',N'"
                 + Schema.SQLString(p_strEmail) + "',"
-                + "5" + ",0)";
+                + ((int)UmapiEnums.UmapiUserAuthenticationType.umapiAuthenticationTypeSageIDV2).ToString() + ",0)";
             ExecuteNonQuerySQL(strLocalqry);
 
             if (!string.IsNullOrWhiteSpace(p_strProfile))
@@ -207,7 +207,7 @@ namespace UMAPILib
                 strLocalqry += " VALUES ";
                 strLocalqry += "(N'"
                     + Schema.SQLString(p_strUserCode) + "',N'"
-                    + "2" + "',N'"
+                    + ((int)UmapiEnums.UmapiUserProfileLinkStatusEnum.umapiUserProfileLinkOpened).ToString() + "',N'"
                     + Schema.SQLString(p_strProfile.ToUpper())
                     + "')";
                 ExecuteNonQuerySQL(strLocalqry);

@@ -546,13 +546,13 @@ namespace UMAPILib
                 UInt32 flags = 0;
                 if (IsDefaultPassword)
                 {
-                    flags |= 1;
+                    flags |= (UInt32)UmapiEnums.UmapiSecurityPolicyFlagsEnum.UMAPI_SECPOL_DEFAULT_PASSWORD;
                 }
                 return flags;
             }
             set
             {
-                if ((value & 1) == 1)
+                if ((value & (UInt32)UmapiEnums.UmapiSecurityPolicyFlagsEnum.UMAPI_SECPOL_DEFAULT_PASSWORD) != 0)
                 {
                     IsDefaultPassword = true;
                 }

@@ -66,7 +66,7 @@ namespace UMAPILib
 					{
 						return System.Int64.Parse(dt.Rows[0]["cnt"].ToString());
 					}
-					return (long)0;
+					return 0;
 				} catch (Exception exc) {
 					Tracer.Trace(Tracer.LogMsgLevel.elmlError, exc, "Exception in CUMAPIUsers.CountEx: {0}", exc.Message);
 					throw exc;
