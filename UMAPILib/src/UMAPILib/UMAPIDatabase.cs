@@ -162,8 +162,7 @@ namespace UMAPILib
 				Recordset2XMLDoc(l_pRecordSet.Rows,XmlModel.XML_USER,l_pElementUsers);
 				l_pElementRoot.AppendChild(l_pElementUsers);
 
-				string l_sResult = l_pXmlDoc.OuterXml;
-				return "<?xml version=\"1.0\" encoding=\"windows-1252\"?>" + l_sResult;
+				return "<?xml version=\"1.0\" encoding=\"windows-1252\"?>" + l_pXmlDoc.OuterXml;
 			}
 			catch(Exception e) 
 			{ 
@@ -841,8 +840,7 @@ namespace UMAPILib
 				XmlElement l_pElement = l_pXmlDoc.CreateElement(ElParent);
 				Recordset2XMLDoc(Recordset,ElementACreer,l_pElement);
 				l_pElementRoot.AppendChild(l_pElement);
-				string l_sResult = l_pXmlDoc.OuterXml;
-				return "<?xml version=\"1.0\" encoding=\"windows-1252\"?>" + l_sResult;
+				return "<?xml version=\"1.0\" encoding=\"windows-1252\"?>" + l_pXmlDoc.OuterXml;
 			}
 			catch(Exception e) 
 			{ 

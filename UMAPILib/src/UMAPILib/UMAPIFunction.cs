@@ -339,9 +339,7 @@ namespace UMAPILib
 
         public void ImportEx(string File, string ActiveConnectionId)
         {
-            string File2 = File;
-            string ActiveConnectionId2 = ActiveConnectionId;
-            Import(File2, ActiveConnectionId2);
+            Import(File, ActiveConnectionId);
         }
 
         public Object Create()
@@ -355,8 +353,7 @@ namespace UMAPILib
 
         public void Import(string File)
         {
-            string File2 = File;
-            Import(File2, "CS");
+            Import(File, "CS");
         }
 
         public void Export(string File)

@@ -65,8 +65,7 @@ namespace UMAPILib
 				pPermission.Database = m_pDatabase;
 				pPermission.Description = sDescription;
 				pPermission.IsUserPermission = true;
-				UMAPIUser tmpUser = new UMAPIUser();
-				pPermission.UserAsProfile = tmpUser; 
+				pPermission.UserAsProfile = new UMAPIUser();
 				pPermission.ProfileCode = m_Code;
 				return pPermission; 
 			

@@ -625,8 +625,7 @@ namespace UMAPILib
 					userDesc.m_TwoFactorAuth				= dt.Rows[i][Schema.TBL_UMAPI_USERS.COL_AUTHDBL].ToString();
 					userDesc.m_TFASecretCodeValid			= dt.Rows[i][Schema.TBL_UMAPI_USERS.COL_AUTHDBLSECRETVAL].ToString();
 					int iSecurityLevel               =       System.Int32.Parse(dt.Rows[i][Schema.TBL_UMAPI_USERS.COL_SECURITY_LEVEL].ToString());
-					UmapiEnums.UmapiSecurityLevelEnum enumSecurityLevel = (UmapiEnums.UmapiSecurityLevelEnum)iSecurityLevel;
-					userDesc.SetLevelValue(enumSecurityLevel);
+					userDesc.SetLevelValue((UmapiEnums.UmapiSecurityLevelEnum)iSecurityLevel);
 					userDesc.m_ApplicationID	= dt.Rows[i][Schema.TBL_UMAPI_USERS.COL_APPLICATION_ID].ToString();
 					userDesc.m_ApplicationPassword = new CPassword( dt.Rows[i][Schema.TBL_UMAPI_USERS.COL_APPLICATION_PASSWORD].ToString(), false);
 					userDesc.m_Password = new CPassword( dt.Rows[i][Schema.TBL_UMAPI_USERS.COL_SGBD_PASSWORD].ToString(), false);
