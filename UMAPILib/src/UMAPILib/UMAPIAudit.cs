@@ -766,14 +766,14 @@ namespace UMAPILib
         this.BeginTransaction();
 
         string query = "";
-        int iTypeId = 1; // default id
+        int iAuditId = 1; // default id
         if (m_SchemaVersion >= 3010604)
         {
-          iTypeId = UM_AUDIT_SP_Insert((int)_as, strProduct, strComponent, AuditCategory(_ac), m_user, ((IUMAPIUser)m_umapiuser).Code, m_computer, workgroup, _desc);
+          iAuditId = UM_AUDIT_SP_Insert((int)_as, strProduct, strComponent, AuditCategory(_ac), m_user, ((IUMAPIUser)m_umapiuser).Code, m_computer, workgroup, _desc);
         }
         else if (m_SchemaVersion >= 3010300)
         {
-          iTypeId = UM_AUDIT_Insert_WithID((int)_as, strProduct, strComponent, AuditCategory(_ac), m_user, ((IUMAPIUser)m_umapiuser).Code, m_computer, workgroup, _desc);
+          iAuditId = UM_AUDIT_Insert_WithID((int)_as, strProduct, strComponent, AuditCategory(_ac), m_user, ((IUMAPIUser)m_umapiuser).Code, m_computer, workgroup, _desc);
         }
         else if (m_SchemaVersion >= 2050900)
         {
@@ -802,7 +802,7 @@ namespace UMAPILib
           query +=  Schema.TBL_AUDIT_EVENT_DATA.COL_SCRIPT_INTERPRETER + ",";
           query +=  Schema.TBL_AUDIT_EVENT_DATA.COL_SERVER_INFO + ")";
           query +=  " VALUES ";
-          query +=  "(" + iTypeId.ToString() + ",N'";
+          query +=  "(" + iAuditId.ToString() + ",N'";
           query +=  Schema.SQLString(_scriptName);
           query +=  "',?,?,N'";
           query +=  Schema.SQLString(_scriptInterpreter);
@@ -1011,16 +1011,16 @@ namespace UMAPILib
     private int UM_AUDIT_Insert_WithID(int AuditState, string product, string component, string AuditCategory, string user, string umapi_user, string computer, string workgroup, string desc)
     {
       string query;
-      int iEventId = -1;
+      int iAuditId = -1;
 
       try
       {
         // query the max id
         query = "SELECT MAX(" + Schema.TBL_AUDIT_TABLE.COL_ID + ")+1 FROM " + Schema.TBL_AUDIT_TABLE.Name;
-        DataTable dtEventId = this.ExecuteQuerySQL(query, 0, 0);
-        if (dtEventId.Rows.Count > 0 && !dtEventId.Rows[0].IsNull(0))
+        DataTable dtAuditId = this.ExecuteQuerySQL(query, 0, 0);
+        if (dtAuditId.Rows.Count > 0 && !dtAuditId.Rows[0].IsNull(0))
         {
-          Int32.TryParse(dtEventId.Rows[0][0].ToString(), out iEventId);
+          Int32.TryParse(dtAuditId.Rows[0][0].ToString(), out iAuditId);
         }
 
         // insertion
@@ -1040,7 +1040,7 @@ namespace UMAPILib
         query += Schema.TBL_AUDIT_TABLE.COL_DESCRIPTION;
         query += ")";
         query += " VALUES ";
-        query += "(" + iEventId.ToString() + ",";
+        query += "(" + iAuditId.ToString() + ",";
         query += Schema.FCT_DATE(this) + ",N'";
         query += AuditState.ToString() + "',N'";
         query += Schema.SQLString(product) + "',N'";
@@ -1054,7 +1054,7 @@ namespace UMAPILib
 
         this.ExecuteNonQuerySQL(query);
 
-        return iEventId;
+        return iAuditId;
       }
       catch (Exception ex)
       {
@@ -1526,12 +1526,12 @@ namespace UMAPILib
         }
 
         // reads the stored server information
-        foreach (string var in d.Rows[0][Schema.TBL_AUDIT_EVENT_DATA.COL_SERVER_INFO].ToString().Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+        foreach (string entry in d.Rows[0][Schema.TBL_AUDIT_EVENT_DATA.COL_SERVER_INFO].ToString().Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
         {
-          if (var.Contains("="))
+          if (entry.Contains("="))
           {
-            string value = var.Substring(var.IndexOf('=') + 1, var.Length - var.IndexOf('=') - 1).ToUpper();
-            string propertyName = var.Substring(0, var.IndexOf('=')).ToUpper();
+            string value = entry.Substring(entry.IndexOf('=') + 1, entry.Length - entry.IndexOf('=') - 1).ToUpper();
+            string propertyName = entry.Substring(0, entry.IndexOf('=')).ToUpper();
 
             switch (propertyName)
             {

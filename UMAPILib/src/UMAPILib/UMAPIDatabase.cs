@@ -221,20 +221,20 @@ namespace UMAPILib
 		public void FunctionAddItem(object Function)
 		{
 			Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,"CUMAPIDatabase::FunctionAddItem");
-			UMAPIFunctionDesc l_pFunctions = new UMAPIFunctionDesc();
+			UMAPIFunctionDesc l_pFunctionDesc = new UMAPIFunctionDesc();
 			UMAPIFunction l_pFunction = (UMAPIFunction)Function;
-			l_pFunctions.m_Code = l_pFunction.Code;
-			l_pFunctions.m_Parent = l_pFunction.Parent;
-			l_pFunctions.m_Info = l_pFunction.FnctInfo;
-			l_pFunctions.setXmlDescription(l_pFunction.XmlDescription);
-    		m_Functions[m_Functions.Count] = l_pFunctions;
+			l_pFunctionDesc.m_Code = l_pFunction.Code;
+			l_pFunctionDesc.m_Parent = l_pFunction.Parent;
+			l_pFunctionDesc.m_Info = l_pFunction.FnctInfo;
+			l_pFunctionDesc.setXmlDescription(l_pFunction.XmlDescription);
+    		m_Functions[m_Functions.Count] = l_pFunctionDesc;
 			#region initialisation de la carte des fonctions
 			UMAPIFunctionDesc2 l_Functions2 = new UMAPIFunctionDesc2();
-			l_Functions2.m_Parent = l_pFunctions.m_Parent;
-			m_Functions2[l_pFunctions.m_Code] = l_Functions2;
-			if (false == m_Functions2.ContainsKey(l_pFunctions.m_Parent)) m_Functions2[l_pFunctions.m_Parent] = new UMAPIFunctionDesc2();
-			m_Functions2[l_pFunctions.m_Parent].m_IsParent = true;
-			l_Functions2.m_level = CalculateFunctionLevel(l_pFunctions.m_Code, 0); 
+			l_Functions2.m_Parent = l_pFunctionDesc.m_Parent;
+			m_Functions2[l_pFunctionDesc.m_Code] = l_Functions2;
+			if (false == m_Functions2.ContainsKey(l_pFunctionDesc.m_Parent)) m_Functions2[l_pFunctionDesc.m_Parent] = new UMAPIFunctionDesc2();
+			m_Functions2[l_pFunctionDesc.m_Parent].m_IsParent = true;
+			l_Functions2.m_level = CalculateFunctionLevel(l_pFunctionDesc.m_Code, 0); 
 			if (UMAPIFunctionDesc2.m_maxlevel < l_Functions2.m_level) 
 			{
 				UMAPIFunctionDesc2.m_maxlevel = l_Functions2.m_level; 
@@ -250,7 +250,7 @@ namespace UMAPILib
 		}
 			public void FunctionGetItem(ref int pIndex,int Parent,object Function)
 		{
-			int l_iFuncCodeAlReadyFind;
+			int l_iStartIndex;
 
            Tracer.Trace(Tracer.LogMsgLevel.elmlDebug,"CUMAPIDatabase::GetFunctionByCode");
 			
@@ -261,16 +261,16 @@ namespace UMAPILib
 
 				try
 				{
-					l_iFuncCodeAlReadyFind = pIndex;
+					l_iStartIndex = pIndex;
 
-					var FirstMatch = m_Functions.Where(f => f.Value.m_Parent == Parent && f.Key >= l_iFuncCodeAlReadyFind).First();
+					var FirstMatch = m_Functions.Where(f => f.Value.m_Parent == Parent && f.Key >= l_iStartIndex).First();
 					
-					UMAPIFunctionDesc l_pFunctions = FirstMatch.Value;
+					UMAPIFunctionDesc l_pFunctionDesc = FirstMatch.Value;
 					pIndex = FirstMatch.Key + 1;
 
 					IUMAPIFunction l_pFunction = (IUMAPIFunction)Function;
-					l_pFunction.Initialize(this,m_pUser,l_pFunctions.m_Code,l_pFunctions.m_Parent,l_pFunctions.getXmlDescription(),l_pFunctions.m_Info);
-					l_pFunction.DisplayOrder = l_pFunctions.m_DisplayOrder;
+					l_pFunction.Initialize(this,m_pUser,l_pFunctionDesc.m_Code,l_pFunctionDesc.m_Parent,l_pFunctionDesc.getXmlDescription(),l_pFunctionDesc.m_Info);
+					l_pFunction.DisplayOrder = l_pFunctionDesc.m_DisplayOrder;
 				}
 				catch
 				{
@@ -299,12 +299,12 @@ namespace UMAPILib
 
 				for (int i = 0; i < m_Functions.Count; i++)
 				{
-					UMAPIFunctionDesc l_pFunctions = m_Functions[i];
-					if (Code == l_pFunctions.m_Code)
+					UMAPIFunctionDesc l_pFunctionDesc = m_Functions[i];
+					if (Code == l_pFunctionDesc.m_Code)
 					{
 						UMAPIFunction l_pFunction = new UMAPIFunction();
-						l_pFunction.Initialize(this,m_pUser,l_pFunctions.m_Code,l_pFunctions.m_Parent,l_pFunctions.getXmlDescription(),l_pFunctions.m_Info);
-						l_pFunction.DisplayOrder = l_pFunctions.m_DisplayOrder;
+						l_pFunction.Initialize(this,m_pUser,l_pFunctionDesc.m_Code,l_pFunctionDesc.m_Parent,l_pFunctionDesc.getXmlDescription(),l_pFunctionDesc.m_Info);
+						l_pFunction.DisplayOrder = l_pFunctionDesc.m_DisplayOrder;
 						return l_pFunction;
 					}
 				}
@@ -689,8 +689,8 @@ namespace UMAPILib
 						val = Guid.NewGuid().ToString("N");
 
 						BaseObject.XlConfiguration_set_Property(Schema.TBL_XL_CONFIGURATION.UMAPI_PROPERTIES_NAMES.XCS_DB_ID,val);
-						string l_sVal2 = BaseObject.XlConfiguration_get_Property(Schema.TBL_XL_CONFIGURATION.UMAPI_PROPERTIES_NAMES.XCS_DB_ID);
-						if (val.CompareTo(l_sVal2) != 0) // should be eq 0
+						string l_sStoredVal = BaseObject.XlConfiguration_get_Property(Schema.TBL_XL_CONFIGURATION.UMAPI_PROPERTIES_NAMES.XCS_DB_ID);
+						if (val.CompareTo(l_sStoredVal) != 0) // should be eq 0
 						{
 							Tracer.Trace(Tracer.LogMsgLevel.elmlError,
 								"Error in 'UMAPIDatabase.get_XCSDatabaseID': the UMAPI property ({0}='{1}') could not be stored in the {2} table",
@@ -746,25 +746,25 @@ namespace UMAPILib
 				int i = 0;
 				foreach (DataRow recordData in l_pRecordSet.Rows)
 				{
-					UMAPIFunctionDesc l_pFunctions = new UMAPIFunctionDesc();
+					UMAPIFunctionDesc l_pFunctionDesc = new UMAPIFunctionDesc();
 
-					l_pFunctions.m_Code = int.Parse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_FUNCTION_CODE]].ToString());
-					int.TryParse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_PARENT_FUNCTION]].ToString(),out l_pFunctions.m_Parent);
-					l_pFunctions.setXmlDescription(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_DESCRIPTION]].ToString());
-					l_pFunctions.m_Info = recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_MOREINFO]].ToString();
-					int.TryParse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_DISPLAY_ORDER]].ToString(),out l_pFunctions.m_DisplayOrder);
+					l_pFunctionDesc.m_Code = int.Parse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_FUNCTION_CODE]].ToString());
+					int.TryParse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_PARENT_FUNCTION]].ToString(),out l_pFunctionDesc.m_Parent);
+					l_pFunctionDesc.setXmlDescription(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_DESCRIPTION]].ToString());
+					l_pFunctionDesc.m_Info = recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_MOREINFO]].ToString();
+					int.TryParse(recordData[l_pRecordSet.Columns[Schema.TBL_UMAPI_FUNCTIONS.COL_DISPLAY_ORDER]].ToString(),out l_pFunctionDesc.m_DisplayOrder);
 					
-					m_Functions[i++] = l_pFunctions;
-					if (false == m_Functions2.ContainsKey(l_pFunctions.m_Code)) 
+					m_Functions[i++] = l_pFunctionDesc;
+					if (false == m_Functions2.ContainsKey(l_pFunctionDesc.m_Code)) 
 					{
-						m_Functions2[l_pFunctions.m_Code] = new UMAPIFunctionDesc2();
+						m_Functions2[l_pFunctionDesc.m_Code] = new UMAPIFunctionDesc2();
 					}
-					m_Functions2[l_pFunctions.m_Code].m_Parent = l_pFunctions.m_Parent;
-					if (false == m_Functions2.ContainsKey(l_pFunctions.m_Parent)) 
+					m_Functions2[l_pFunctionDesc.m_Code].m_Parent = l_pFunctionDesc.m_Parent;
+					if (false == m_Functions2.ContainsKey(l_pFunctionDesc.m_Parent)) 
 					{
-						m_Functions2[l_pFunctions.m_Parent] = new UMAPIFunctionDesc2();
+						m_Functions2[l_pFunctionDesc.m_Parent] = new UMAPIFunctionDesc2();
 					}
-					m_Functions2[l_pFunctions.m_Parent].m_IsParent=true;
+					m_Functions2[l_pFunctionDesc.m_Parent].m_IsParent=true;
 				}
 				foreach(KeyValuePair<int,UMAPIFunctionDesc2> kvp in m_Functions2)
 		    	{

@@ -232,26 +232,26 @@ namespace UMAPILib
                 //to manage functions versions
                 try
                 {
-                    XmlNode avn = root.SelectSingleNode("/dn:" + XmlModel.XML_ROOT + "/@" + XmlModel.XML_KEY, nsmgr);
-                    Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "KEY attribute value : {0}", avn.Value);
-                    string m_strKeyName = GenKeyName(Url);
+                    XmlNode keyAttribute = root.SelectSingleNode("/dn:" + XmlModel.XML_ROOT + "/@" + XmlModel.XML_KEY, nsmgr);
+                    Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "KEY attribute value : {0}", keyAttribute.Value);
+                    string strKeyName = GenKeyName(Url);
                     //check in the XL_Configuration table
-                    if (true != IfKeyPresent(m_strKeyName))
+                    if (true != IfKeyPresent(strKeyName))
                     {
                         sSQL = "INSERT INTO ";
                         sSQL += Schema.TBL_XL_CONFIGURATION.Name;
                         sSQL += " (" + Schema.TBL_XL_CONFIGURATION.COL_APPLICATION + "," + Schema.TBL_XL_CONFIGURATION.COL_PROPERTIES + ") ";
                         sSQL += " VALUES ";
-                        sSQL += " (N'" + Schema.SQLString(m_strKeyName) + "',N'" + Schema.SQLString(avn.Value) + "')";
+                        sSQL += " (N'" + Schema.SQLString(strKeyName) + "',N'" + Schema.SQLString(keyAttribute.Value) + "')";
                     }
                     else
                     {
                         sSQL = "UPDATE ";
                         sSQL += Schema.TBL_XL_CONFIGURATION.Name;
                         sSQL += " SET ";
-                        sSQL += Schema.TBL_XL_CONFIGURATION.COL_PROPERTIES + "=N'" + Schema.SQLString(avn.Value) + "' ";
+                        sSQL += Schema.TBL_XL_CONFIGURATION.COL_PROPERTIES + "=N'" + Schema.SQLString(keyAttribute.Value) + "' ";
                         sSQL += " WHERE ";
-                        sSQL += Schema.TBL_XL_CONFIGURATION.COL_APPLICATION + "=N'" + Schema.SQLString(m_strKeyName) + "'";
+                        sSQL += Schema.TBL_XL_CONFIGURATION.COL_APPLICATION + "=N'" + Schema.SQLString(strKeyName) + "'";
                     }
                     Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "Executing query for key transaction: '{0}';", sSQL);
                     ExecuteNonQuerySQL(sSQL); //nosec
@@ -370,8 +370,8 @@ namespace UMAPILib
                 Export(this, eFn);
                 root.AppendChild(eFn);
                 //set encoding
-                string xmlhead = "<?xml version=\"1.0\" encoding=\"windows-1252\"?>" + XmlDoc.OuterXml;
-                XmlDoc.LoadXml(xmlhead);
+                string xmlWithHeader = "<?xml version=\"1.0\" encoding=\"windows-1252\"?>" + XmlDoc.OuterXml;
+                XmlDoc.LoadXml(xmlWithHeader);
                 XmlDoc.Save(File);
             }
             catch (Exception e) { throw e; }
@@ -685,7 +685,7 @@ namespace UMAPILib
                 string sCode = "F" + f.Code;
                 eFn.SetAttribute(XmlModel.XML_CODE, sCode);
                 eFn.SetAttribute(XmlModel.XML_COMMENT, f.Description);
-                XmlElement eNoQ = XmlDoc.CreateElement(XmlModel.XML_DESCRIPTION);
+                XmlElement eDescription = XmlDoc.CreateElement(XmlModel.XML_DESCRIPTION);
                 CLocalizedDescription lcString = new CLocalizedDescription();
                 lcString.setXML(f.XmlDescription);
                 foreach (CLocalizedString oString in lcString.GetStrings())
@@ -693,9 +693,9 @@ namespace UMAPILib
                     XmlElement eTxt = XmlDoc.CreateElement(XmlModel.XML_STRING);
                     eTxt.SetAttribute(XmlModel.XML_LANG, oString.m_lang);
                     eTxt.InnerText = oString.m_str;
-                    eNoQ.AppendChild(eTxt);
+                    eDescription.AppendChild(eTxt);
                 }
-                eFn.AppendChild(eNoQ);
+                eFn.AppendChild(eDescription);
                 IUMAPIFunctions child = (IUMAPIFunctions)f.Functions;
                 Export(child, eFn);
                 nodeParent.AppendChild(eFn);

@@ -862,7 +862,7 @@ namespace UMAPILib
       if (ExecuteQuerySQL(sSQLQuery).Rows.Count == 0)
         throw new UMAPIException(UmapiEnums.ExceptionMessagesEnum.MSG_PROFILE_UNDEFINED, GetAuditLanguageCulture());
       
-      UmapiEnums.UmapiSecurityLevelEnum slUser = CountSecurityLevel();
+      UmapiEnums.UmapiSecurityLevelEnum slLevel = CountSecurityLevel();
       try
       {
         // calculate what is to do, or nothing to do
@@ -889,7 +889,7 @@ namespace UMAPILib
         sSQLQuery += " WHERE ";
         sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.COL_PROFILE_CODE + " = N'" + Schema.SQLString(sourceProfile) + "'";
         iTargetRows = ExecuteNonQuerySQL(sSQLQuery);
-        if (0 < iTargetRows && slUser == UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel2)
+        if (0 < iTargetRows && slLevel == UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel2)
         {
           sSQLQuery = "UPDATE ";
           sSQLQuery += Schema.TBL_UMAPI_PROFILES_RIGHTS.Name;

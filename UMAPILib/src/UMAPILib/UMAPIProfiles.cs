@@ -210,7 +210,7 @@ namespace UMAPILib
                     ExecuteNonQuerySQL(strSQL);
                     add(lpUMAPIProfileD.m_Code, lpUMAPIProfileD);
                 }
-                catch (Exception insertIntoSEX)
+                catch (Exception insertProfileEx)
                 {
                     strSQL = "SELECT " + Schema.TBL_UMAPI_PROFILES.COL_PROFILE_NAME +
                         " FROM " + Schema.TBL_UMAPI_PROFILES.Name(ProfilesKind) +
@@ -232,8 +232,8 @@ namespace UMAPILib
                     }
                     else
                     {
-                        Tracer.Trace(Tracer.LogMsgLevel.elmlError, insertIntoSEX, "Exception in UMAPIProfiles.Add during of new profile creating: {0}", insertIntoSEX.Message);
-                        throw insertIntoSEX;
+                        Tracer.Trace(Tracer.LogMsgLevel.elmlError, insertProfileEx, "Exception in UMAPIProfiles.Add during of new profile creating: {0}", insertProfileEx.Message);
+                        throw insertProfileEx;
                     }
                 }
 
@@ -270,7 +270,7 @@ namespace UMAPILib
                             UMAPIDatabase.incrementRightsVer();
                         }
                     }
-                    catch (Exception insertIntoUSPEX)
+                    catch (Exception insertUserProfileEx)
                     {
                         strSQL = "SELECT * FROM " + Schema.TBL_UMAPI_USER_PROFILES.Name(ProfilesKind) +
                             " WHERE " + Schema.TBL_UMAPI_USER_PROFILES.COL_USER_CODE + "=N'" + Schema.SQLString(m_pOwner.Code) + "'" +
@@ -292,8 +292,8 @@ namespace UMAPILib
                         }
                         else
                         {
-                            Tracer.Trace(Tracer.LogMsgLevel.elmlError, insertIntoUSPEX, "Exception in UMAPIProfiles.Add during of user-profile link creating: {0}", insertIntoUSPEX.Message);
-                            throw insertIntoUSPEX;
+                            Tracer.Trace(Tracer.LogMsgLevel.elmlError, insertUserProfileEx, "Exception in UMAPIProfiles.Add during of user-profile link creating: {0}", insertUserProfileEx.Message);
+                            throw insertUserProfileEx;
                         }
                     }
                 }
@@ -487,15 +487,15 @@ namespace UMAPILib
                     lpUMAPIProfileD.m_Active = profileRow[Schema.TBL_UMAPI_PROFILES.COL_ACTIVE].ToString();
                     lpUMAPIProfileD.m_LastActionUser = profileRow[Schema.TBL_UMAPI_PROFILES.COL_USER_CODE_LASTACTION].ToString();
                     lpUMAPIProfileD.m_defaultLang = profileRow[Schema.TBL_UMAPI_PROFILES.COL_DEFAULT_LANG].ToString();
-                    Int32 i_Code = 0;
+                    Int32 iValue = 0;
 
-                    if (Int32.TryParse(profileRow[Schema.TBL_UMAPI_PROFILES.COL_DEFAULT_SECURITY_LEVEL].ToString(), out i_Code))
+                    if (Int32.TryParse(profileRow[Schema.TBL_UMAPI_PROFILES.COL_DEFAULT_SECURITY_LEVEL].ToString(), out iValue))
                     {
-                        lpUMAPIProfileD.m_defaultSecurityLevel = (UmapiEnums.UmapiSecurityLevelEnum)i_Code;
+                        lpUMAPIProfileD.m_defaultSecurityLevel = (UmapiEnums.UmapiSecurityLevelEnum)iValue;
                     }
-                    if (Int32.TryParse(profileRow[Schema.TBL_UMAPI_PROFILES.COL_PROFILE_TYPE].ToString(), out i_Code))
+                    if (Int32.TryParse(profileRow[Schema.TBL_UMAPI_PROFILES.COL_PROFILE_TYPE].ToString(), out iValue))
                     {
-                        lpUMAPIProfileD.m_profileType = (UmapiEnums.UmapiUserProfileTypeEnum)i_Code;
+                        lpUMAPIProfileD.m_profileType = (UmapiEnums.UmapiUserProfileTypeEnum)iValue;
                     }
 
                     if (UmapiEnums.UmapiProfileKindEnum.isRole == ProfilesKind)
@@ -508,16 +508,16 @@ namespace UMAPILib
                         }
                     }
 
-                    if (Int32.TryParse(profileRow[Schema.TBL_UMAPI_PROFILES.COL_GRANT_STATUS_C].ToString(), out i_Code))
+                    if (Int32.TryParse(profileRow[Schema.TBL_UMAPI_PROFILES.COL_GRANT_STATUS_C].ToString(), out iValue))
                     {
-                        lpUMAPIProfileD.m_grantStatusC = (UmapiEnums.UmapiPermissionStatusEnum)i_Code;
+                        lpUMAPIProfileD.m_grantStatusC = (UmapiEnums.UmapiPermissionStatusEnum)iValue;
                     }
 
                     if (bShowCountAdministratorZeroLink)
                     {
-                        if (Int32.TryParse(profileRow[Schema.TBL_UMAPI_USER_PROFILES.COL_STATUS].ToString(), out i_Code))
+                        if (Int32.TryParse(profileRow[Schema.TBL_UMAPI_USER_PROFILES.COL_STATUS].ToString(), out iValue))
                         {
-                            lpUMAPIProfileD.m_link2UserStatus = (UmapiEnums.UmapiUserProfileLinkStatusEnum)i_Code;
+                            lpUMAPIProfileD.m_link2UserStatus = (UmapiEnums.UmapiUserProfileLinkStatusEnum)iValue;
                         }
                     }
 

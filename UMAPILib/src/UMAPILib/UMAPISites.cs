@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
-using md5s = Microsoft.Win32;
 namespace UMAPILib
 {
   /// <summary>

@@ -441,15 +441,15 @@ namespace UMAPILib
 			Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "IssueSingleUseSSOToken for user '{0}' called", Code);
 			if (!m_bLogged) throw new UMAPIException(UmapiEnums.ExceptionMessagesEnum.MSG_USER_NOT_LOGGED, GetAuditLanguageCulture());
 
-			byte[] ran = new byte[TOKEN_LENGTH];
+			byte[] randomBytes = new byte[TOKEN_LENGTH];
 			using (RNGCryptoServiceProvider rand = new RNGCryptoServiceProvider())
 			{
-				rand.GetBytes(ran);
+				rand.GetBytes(randomBytes);
 			}
-			byte[] ten = System.Text.Encoding.UTF8.GetBytes(InitialCatalog); //tenant
-			byte[] res = new byte[TOKEN_LENGTH + ten.Length];
-			ran.CopyTo(res, 0);
-			ten.CopyTo(res, TOKEN_LENGTH);
+			byte[] tenantBytes = System.Text.Encoding.UTF8.GetBytes(InitialCatalog); //tenant
+			byte[] res = new byte[TOKEN_LENGTH + tenantBytes.Length];
+			randomBytes.CopyTo(res, 0);
+			tenantBytes.CopyTo(res, TOKEN_LENGTH);
 
 			string token = System.Web.HttpServerUtility.UrlTokenEncode(res);
 			string CSToken = GetSecureToken(token);
@@ -495,7 +495,7 @@ namespace UMAPILib
 			Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "LoginSSO called");
 			// Security : all the token are treated as if they were readed from query string:
 			token = GetSecureToken(token);
-			String tgt = "";
+			String tokenId = "";
 			String sage_code = "";
 			int   sessions = 0;
 			try
@@ -519,17 +519,17 @@ namespace UMAPILib
 				if (sessions == 1)
 				{
 					sage_code   =   dsLogin.Rows[0][dsLogin.Columns[Schema.TBL_UMAPI_SA_SESSIONS.COL_USER_CODE]].ToString();	
-					tgt =           dsLogin.Rows[0][dsLogin.Columns[Schema.TBL_UMAPI_SA_SESSIONS.COL_AUTH_PARAM1]].ToString();
+					tokenId =           dsLogin.Rows[0][dsLogin.Columns[Schema.TBL_UMAPI_SA_SESSIONS.COL_AUTH_PARAM1]].ToString();
 					DateTime time = DateTime.Parse(dsLogin.Rows[0][dsLogin.Columns[Schema.TBL_UMAPI_SA_SESSIONS.COL_AUTH_TIMESTAMP]].ToString());
 					if (DateTime.Parse(dsLogin.Rows[0]["DT"].ToString()) - time > TimeSpan.FromMinutes(1))
 					{
-						Tracer.Trace(Tracer.LogMsgLevel.elmlError, "LoginSSO: token ID '{0}' for user '{1}' expired", tgt, sage_code);
+						Tracer.Trace(Tracer.LogMsgLevel.elmlError, "LoginSSO: token ID '{0}' for user '{1}' expired", tokenId, sage_code);
 						throw new UMAPIException(UmapiEnums.ExceptionMessagesEnum.MSG_SSO_INVALID_SESSION, GetAuditLanguageCulture());
 					}
-					Tracer.Trace(Tracer.LogMsgLevel.elmlInfo, "LoginSSO: user '{0}' with token ID '{1}'", sage_code , tgt);
+					Tracer.Trace(Tracer.LogMsgLevel.elmlInfo, "LoginSSO: user '{0}' with token ID '{1}'", sage_code , tokenId);
 					m_audit.LogonEvent(UMAPIAudit.eAuditState.asInfo, 
 						product, component, 
-						String.Format("User '{0}' will be authenticated with SSO token ID '{1}'", sage_code, tgt));
+						String.Format("User '{0}' will be authenticated with SSO token ID '{1}'", sage_code, tokenId));
 					TheLogin(sage_code, "", true, "CS", product, component, UmapiEnums.UmapiUserClientTypeEnum.umapiUserClientSSO);
 				}
 				else 
@@ -548,7 +548,7 @@ namespace UMAPILib
 				m_audit.LogonEvent(UMAPIAudit.eAuditState.asError, 
 					product, component, 
 					String.Format("SSO authentication failed: {0}; exception '{1}'", 
-						(sage_code.Length > 0) ? String.Format("user '{0}' with token ID '{1}'", sage_code, tgt) : String.Format("token '{0}'", token), 
+						(sage_code.Length > 0) ? String.Format("user '{0}' with token ID '{1}'", sage_code, tokenId) : String.Format("token '{0}'", token), 
 						e.Message));
 				throw;
 			}
@@ -567,7 +567,7 @@ namespace UMAPILib
 					ExecuteNonQuerySQL(sQuery);
 					Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, 
 						"LoginSSO: session(s) for {0} removed", 
-						(sage_code.Length > 0) ? String.Format("user '{0}' with token ID '{1}'", sage_code, tgt) : String.Format("token '{0}'", token));
+						(sage_code.Length > 0) ? String.Format("user '{0}' with token ID '{1}'", sage_code, tokenId) : String.Format("token '{0}'", token));
 				}
 			}
 		}
@@ -614,13 +614,13 @@ namespace UMAPILib
 			{
 				try
 				{
-					Sage.Authorisation.AuthorisationInfo tokentList = new Sage.Authorisation.AuthorisationInfo();
-					tokentList.Scope = scopes;
-					tokentList.ResponseType = "code";
-					tokentList.Email = _user;
-					tokentList.ResetDuration = true;
-					tokentList.ForceCaptchaDisplay = "Off";
-					Sage.Authorisation.Client.IAuthorisationResult result = client.Authorise(tokentList);
+					Sage.Authorisation.AuthorisationInfo authorisationInfo = new Sage.Authorisation.AuthorisationInfo();
+					authorisationInfo.Scope = scopes;
+					authorisationInfo.ResponseType = "code";
+					authorisationInfo.Email = _user;
+					authorisationInfo.ResetDuration = true;
+					authorisationInfo.ForceCaptchaDisplay = "Off";
+					Sage.Authorisation.Client.IAuthorisationResult result = client.Authorise(authorisationInfo);
 					if(!result.Success)
                     {
 						throw new UMAPIException(UmapiEnums.ExceptionMessagesEnum.MSG_SOLVIVAN_AUTH_FAILED, result.Error, GetAuditLanguageCulture()) { Source = "Sage.Authorisation.Client" };

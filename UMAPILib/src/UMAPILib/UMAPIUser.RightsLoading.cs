@@ -213,7 +213,7 @@ namespace UMAPILib
 				rt_processor.ProcessRightsMap(0, "", UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionClosed, 0, true, 0);
 			}
 
-			m_RigtsVer = m_pDatabase.RightsVersion;
+			m_RightsVer = m_pDatabase.RightsVersion;
 
 			// -- Rights map has been loaded from database --
 			m_boRightsMapInitialized = true;
@@ -372,7 +372,7 @@ namespace UMAPILib
 				rt_processor.ProcessRightsMap(0, "", UmapiEnums.UmapiPermissionStatusEnum.umapiPermissionClosed, 0, true, 0);
 			}
 
-			m_RigtsVer = m_pDatabase.RightsVersion;
+			m_RightsVer = m_pDatabase.RightsVersion;
 
 			// -- Rights map has been loaded from database --
 			m_boRightsMapInitialized = true;

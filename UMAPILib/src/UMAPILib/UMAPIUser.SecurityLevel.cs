@@ -242,17 +242,17 @@ namespace UMAPILib
                     if(0 < ntgMustExist.Length + ldapMustExist.Length)
                     {
                         sQuery = String.Format(tableSignPatternLongForm, (int)UmapiEnums.UmapiProfileKindEnum.umapiProfileRole, Schema.TBL_UMAPI_PROFILES.NameRoles);
-                        bool firstConditionAdded = true;
+                        bool isFirstCondition = true;
                         if(0 < ntgMustExist.Length)
                         {
                             sQuery += string.Format(singleConditionPattern, 
                                             ((int)UmapiEnums.UmapiUserProfileTypeEnum.umapiUserProfileNTGroup).ToString(),
                                             ntgMustExist);
-                            firstConditionAdded = false;
+                            isFirstCondition = false;
                         }
                         if(0 < ldapMustExist.Length)
                         {
-                            if(!firstConditionAdded) sQuery += " or ";
+                            if(!isFirstCondition) sQuery += " or ";
                             sQuery += string.Format(singleConditionPattern, 
                                             ((int)UmapiEnums.UmapiUserProfileTypeEnum.umapiUserProfileLDAPOrgUnit).ToString(),
                                             ldapMustExist);
@@ -263,17 +263,17 @@ namespace UMAPILib
                         if(0 < sQuery.Length)
                             sQuery += " UNION ";
                         sQuery += String.Format(tableSignPatternLongForm, (int)UmapiEnums.UmapiProfileKindEnum.umapiProfileSite, Schema.TBL_UMAPI_PROFILES.NameSites);
-                        bool firstConditionAdded = true;
+                        bool isFirstCondition = true;
                         if(0 < ntgMustNotExist.Length)
                         {
                             sQuery += string.Format(singleConditionPattern, 
                                             ((int)UmapiEnums.UmapiUserProfileTypeEnum.umapiUserProfileNTGroup).ToString(),
                                             ntgMustNotExist);
-                            firstConditionAdded = false;
+                            isFirstCondition = false;
                         }
                         if(0 < ldapMustNotExist.Length)
                         {
-                            if(!firstConditionAdded) sQuery += " or ";
+                            if(!isFirstCondition) sQuery += " or ";
                             sQuery += string.Format(singleConditionPattern, 
                                             ((int)UmapiEnums.UmapiUserProfileTypeEnum.umapiUserProfileLDAPOrgUnit).ToString(),
                                             ldapMustNotExist);
@@ -699,7 +699,7 @@ namespace UMAPILib
                 return false;
 
             CheckDatabase();
-            if(m_pDatabase.RightsVersion != m_RigtsVer)
+            if(m_pDatabase.RightsVersion != m_RightsVer)
             {
                 m_Rights.Clear();
                 m_boRightsMapInitialized = false;

@@ -120,17 +120,17 @@ namespace UMAPILib
                 if (0 != dtResult.Rows.Count)
                 {
                     Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "The user exists");
-                    string codeIsRight = dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_AUTHDBLSECRETVAL]].ToString();
+                    string tfaSecretCodeValid = dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_AUTHDBLSECRETVAL]].ToString();
                     m_Description = dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_DESCRIPTION]].ToString();
                     m_Active = dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_ACTIVE]].ToString();
                     m_LastActionUser = dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_USER_CODE_LASTACTION]].ToString();
                     m_TwoFactorAuth = dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_AUTHDBL]].ToString();
-                    if (string.Compare(m_TwoFactorAuth, "1") == 0 && string.Compare(codeIsRight, "1") == 0)
+                    if (string.Compare(m_TwoFactorAuth, "1") == 0 && string.Compare(tfaSecretCodeValid, "1") == 0)
                     {
                         m_TwoFactorAuth = "2";
                     }
 
-                    m_TFASecretCodeValid = codeIsRight;
+                    m_TFASecretCodeValid = tfaSecretCodeValid;
                     m_ID = int.Parse(dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_ID]].ToString());
                     SetLang(dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_LANG]].ToString());
                     SetLevelValue((UmapiEnums.UmapiSecurityLevelEnum)int.Parse(dtResult.Rows[0][dtResult.Columns[Schema.TBL_UMAPI_USERS.COL_SECURITY_LEVEL]].ToString()));

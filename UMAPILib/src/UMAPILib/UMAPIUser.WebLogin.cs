@@ -355,17 +355,17 @@ namespace UMAPILib
                 string lstrUser = "";
                 string lstrToken = "";
                 JavaScriptSerializer serializer = new JavaScriptSerializer();
-                Dictionary<string, object> lstrJsonData = (Dictionary<string, object>)serializer.Deserialize(decryptedWebSession, typeof(object));
-                foreach (KeyValuePair<string, object> item in lstrJsonData)
+                Dictionary<string, object> jsonData = (Dictionary<string, object>)serializer.Deserialize(decryptedWebSession, typeof(object));
+                foreach (KeyValuePair<string, object> item in jsonData)
                     if (string.Compare(item.Key, "user") == 0)
                         lstrUser = item.Value.ToString();
-                for (int i = 0; i < lstrJsonData.Count; i++)
-                    if (string.Compare(lstrJsonData.ElementAt(i).Key, "date") == 0)
-                        lstrDate = lstrJsonData.ElementAt(i).Value.ToString();
-                foreach (KeyValuePair<string, object> item in lstrJsonData)
+                for (int i = 0; i < jsonData.Count; i++)
+                    if (string.Compare(jsonData.ElementAt(i).Key, "date") == 0)
+                        lstrDate = jsonData.ElementAt(i).Value.ToString();
+                foreach (KeyValuePair<string, object> item in jsonData)
                     if (string.Compare(item.Key, "workgroup") == 0)
                         lstrWorkgroup = item.Value.ToString();
-                foreach (KeyValuePair<string, object> item in lstrJsonData)
+                foreach (KeyValuePair<string, object> item in jsonData)
                     if (string.Compare(item.Key, "token") == 0)
                         lstrToken = item.Value.ToString();
                 Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "VerifyWebSession user,workgroup '{0}',{1}", lstrUser, lstrWorkgroup);
@@ -373,8 +373,8 @@ namespace UMAPILib
                 if (string.Compare(lstrUser, p_strUser) == 0 && string.Compare(lstrWorkgroup, p_strWorkGroup) == 0)
                 {
                     Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "VerifyWebSession date '{0}'", lstrDate);
-                    long lvarDate = DateTime.UtcNow.Ticks - (long.Parse(lstrDate));
-                    TimeSpan t = new TimeSpan(lvarDate);
+                    long lElapsedTicks = DateTime.UtcNow.Ticks - (long.Parse(lstrDate));
+                    TimeSpan t = new TimeSpan(lElapsedTicks);
                     if (t.TotalMinutes > 45) //timeout=45min
                     {
                         Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "VerifyWebSession date '{0}min': timeout", t.TotalMinutes);
@@ -456,8 +456,8 @@ namespace UMAPILib
                 string decryptedWebSession = Decrypt(p_strWebSession);
                 string lstrToken = "";
                 JavaScriptSerializer serializer = new JavaScriptSerializer();
-                Dictionary<string, object> lstrJsonData = (Dictionary<string, object>)serializer.Deserialize(decryptedWebSession, typeof(object));
-                foreach (KeyValuePair<string, object> item in lstrJsonData)
+                Dictionary<string, object> jsonData = (Dictionary<string, object>)serializer.Deserialize(decryptedWebSession, typeof(object));
+                foreach (KeyValuePair<string, object> item in jsonData)
                     if (string.Compare(item.Key, "token") == 0)
                         lstrToken = item.Value.ToString();
 

@@ -25,7 +25,7 @@ namespace UMAPILib
         private IUMAPIDatabase m_pDatabase;
         private IUMAPIUser m_pUser;
         private bool m_boRightsMapInitialized;
-        private int m_RigtsVer;
+        private int m_RightsVer;
         private bool m_bLogged;
         private UMAPIAudit m_audit;
         private bool m_isFirstLoggedToEmptyDB = false;
@@ -359,24 +359,24 @@ namespace UMAPILib
         {
             get
             {
-                string sConn = "";
+                string sDataSource = "";
                 try
                 {
                     OleDbConnectionStringBuilder dbConnBuilder = OleDbFactory.Instance.CreateConnectionStringBuilder() as OleDbConnectionStringBuilder;
                     remoteclient.CCSCache pCache = new remoteclient.CCSCacheClass();
                     dbConnBuilder.ConnectionString = (Workgroup == "") ? pCache.GetEx("", "CS", remoteclient.enRetValueType.DB_SQLOLEDB) : WorkgroupCs;
                     pCache.Close();
-                    sConn = dbConnBuilder.DataSource;
-                    if (string.IsNullOrEmpty(sConn) && dbConnBuilder.ContainsKey("server"))
+                    sDataSource = dbConnBuilder.DataSource;
+                    if (string.IsNullOrEmpty(sDataSource) && dbConnBuilder.ContainsKey("server"))
                     {
-                        sConn = (string)dbConnBuilder["server"];
+                        sDataSource = (string)dbConnBuilder["server"];
                     }
                 }
                 catch
                 {
                 }
 
-                return sConn;
+                return sDataSource;
             }
         }
 
@@ -409,18 +409,18 @@ namespace UMAPILib
         {
             get
             {
-                string sConn = "";
+                string sInitialCatalog = "";
                 try
                 {
                     remoteclient.CCSCache pCache = new remoteclient.CCSCacheClass();
-                    sConn = (Workgroup == "") ? pCache.GetEx("", "CS", remoteclient.enRetValueType.DB_DATABASE) : WorkgroupInitialCatalog;
+                    sInitialCatalog = (Workgroup == "") ? pCache.GetEx("", "CS", remoteclient.enRetValueType.DB_DATABASE) : WorkgroupInitialCatalog;
                     pCache.Close();
                 }
                 catch
                 {
                 }
 
-                return sConn;
+                return sInitialCatalog;
             }
         }
 
@@ -748,19 +748,19 @@ namespace UMAPILib
             }
  
             // Generate new session
-            string strToken1 = System.Guid.NewGuid().ToString();
+            string strNewToken = System.Guid.NewGuid().ToString();
             string strTicks = System.DateTime.UtcNow.Ticks.ToString();
 
             // Update user service session
             Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "Update Service Session (RefreshToken)");
-            string sSQL = "UPDATE " + Schema.TBL_UMAPI_USERS.Name + " SET " + Schema.TBL_UMAPI_USERS.COL_SRVCTOKEN + "=N'" + strToken1 + "'," + Schema.TBL_UMAPI_USERS.COL_SRVCTICKS + "=N'" + strTicks + "'";
+            string sSQL = "UPDATE " + Schema.TBL_UMAPI_USERS.Name + " SET " + Schema.TBL_UMAPI_USERS.COL_SRVCTOKEN + "=N'" + strNewToken + "'," + Schema.TBL_UMAPI_USERS.COL_SRVCTICKS + "=N'" + strTicks + "'";
             sSQL += " WHERE ";
             sSQL += Schema.TBL_UMAPI_USERS.COL_USER_CODE + "=N'" + Schema.SQLString(p_strUser) + "'";
             ExecuteNonQuerySQL(sSQL);
 
             // Return web session 
             Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "Generate Web Session (RefreshToken)");
-            return Encrypt("{\"user\":\"" + p_strUser.Replace("\\", "\\\\") + "\",\"workgroup\":\"" + p_strWorkGroup + "\", \"date\":\"" + strTicks + "\", \"token\":\"" + strToken1 + "\"}");
+            return Encrypt("{\"user\":\"" + p_strUser.Replace("\\", "\\\\") + "\",\"workgroup\":\"" + p_strWorkGroup + "\", \"date\":\"" + strTicks + "\", \"token\":\"" + strNewToken + "\"}");
         }
 
         public string GenerateToken(string p_strUser)
@@ -804,12 +804,12 @@ namespace UMAPILib
             }
 
             // Generate new session
-            string strToken1 = System.Guid.NewGuid().ToString();
+            string strNewToken = System.Guid.NewGuid().ToString();
             string strTicks = System.DateTime.UtcNow.Ticks.ToString();
 
             // Update user service session
             Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "Update Service Session (GenerateToken)");
-            string sSQL = "UPDATE " + Schema.TBL_UMAPI_USERS.Name + " SET " + Schema.TBL_UMAPI_USERS.COL_SRVCTOKEN + "=N'" + strToken1 + "'," + Schema.TBL_UMAPI_USERS.COL_SRVCTICKS + "=N'" + strTicks + "'";
+            string sSQL = "UPDATE " + Schema.TBL_UMAPI_USERS.Name + " SET " + Schema.TBL_UMAPI_USERS.COL_SRVCTOKEN + "=N'" + strNewToken + "'," + Schema.TBL_UMAPI_USERS.COL_SRVCTICKS + "=N'" + strTicks + "'";
             
             sSQL += ", " + Schema.TBL_UMAPI_USERS.COL_AUTHDBLSTEP + "=2" ;
             
@@ -824,7 +824,7 @@ namespace UMAPILib
 
             // Return web session 
             Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "Generate Web Session (GenerateToken)");
-            return Encrypt("{\"user\":\"" + p_strUser.Replace("\\", "\\\\") + "\",\"workgroup\":\"" + strWorkGroup + "\", \"date\":\"" + strTicks + "\", \"token\":\"" + strToken1 + "\"}");
+            return Encrypt("{\"user\":\"" + p_strUser.Replace("\\", "\\\\") + "\",\"workgroup\":\"" + strWorkGroup + "\", \"date\":\"" + strTicks + "\", \"token\":\"" + strNewToken + "\"}");
         }
 
         public string GenSolviVanData(string p_strUrl, string p_strWkGrp, string p_strHostRedirect)

@@ -133,7 +133,7 @@ namespace UMAPILib
 
 				try
 				{
-					bool bNeedToDeleteTFACodesTable = false;
+					bool bSetLinkPending = false;
 					if (m_sProfileCode != null && m_sProfileCode.Length > 0)
 					{
 						CheckIsAllowedTo(UmapiEnums.UmapiFunctionsEnum.umapiFctDestroyUserProfileLink, UmapiEnums.ExceptionMessagesEnum.MSG_DESTROY_USER_PROFILE_LINK_FORBIDDEN);
@@ -143,8 +143,8 @@ namespace UMAPILib
 							UMAPIDatabase.incrementRightsVer();
 						}
 						//Unlink user from profile
-						bNeedToDeleteTFACodesTable = (m_pUser.SecurityLevel == UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel2);
-						if(bNeedToDeleteTFACodesTable)
+						bSetLinkPending = (m_pUser.SecurityLevel == UmapiEnums.UmapiSecurityLevelEnum.umapiUserAdminLevel2);
+						if(bSetLinkPending)
 						{
 							string q = " UPDATE ";
 							q = q + Schema.TBL_UMAPI_USER_PROFILES.Name(m_profileAssociationKind);
@@ -199,7 +199,7 @@ namespace UMAPILib
 						CommitTransaction();
 					}
 					
-					if(!bNeedToDeleteTFACodesTable)
+					if(!bSetLinkPending)
 					{
 						User.m_link2ProfileStatus = UmapiEnums.UmapiUserProfileLinkStatusEnum.umapiUserProfileLinkUndefined;
 						remove(User.m_Code);
