@@ -215,7 +215,7 @@ namespace UMAPILib
                 throw new Exception("Invalid token signature.");
         }
 
-        private static bool SignatureCoversRoot(SignedXml signedXml, XmlElement root)
+        internal static bool SignatureCoversRoot(SignedXml signedXml, XmlElement root)
         {
             if (root == null)
                 return false;

@@ -235,6 +235,10 @@ namespace UMAPILib
 
             signedXml.LoadXml((XmlElement)signatureNodes[0]);
 
+            // The signature must cover the root element, since the whole document is bound later.
+            if (!SolviVanSecurity.SignatureCoversRoot(signedXml, tokenXml.DocumentElement))
+                throw new Exception("Token signature does not cover the whole token.");
+
             // With true, the signature value is checked against the certificate's key alone; no
             // chain is built at this point.
             if (!signedXml.CheckSignature(GalsaRelIdentityRootCertificate, true))
