@@ -56,6 +56,7 @@ namespace Tests
             string refreshed = new UMAPIUser().RefreshToken("WS_JANE", session, "");
             new UMAPIUser().VerifyWebSessionConn("WS_JANE", "", refreshed, "", "");
             Refused(Msg.MSG_WEB_SESSION_TOKEN_UNKNOWN, () => new UMAPIUser().VerifyWebSessionConn("WS_JANE", "", session, "", ""));
+            Refused(Msg.MSG_WEB_SESSION_TOKEN_UNKNOWN, () => new UMAPIUser().RefreshToken("WS_JANE", session, ""));
             Refused(Msg.MSG_WEB_SESSION_CORRUPTED, () => new UMAPIUser().RefreshToken("ADMIN", refreshed, ""));
 
             new UMAPIUser().Disconnect("WS_JANE", "", "", "");

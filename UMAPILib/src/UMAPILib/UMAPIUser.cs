@@ -721,6 +721,7 @@ namespace UMAPILib
 
             string strWorkGroup = "";
             string strUserCode = "";
+            string strToken = "";
             JavaScriptSerializer jSerial = new JavaScriptSerializer();
             Dictionary<string, object> objJson = (Dictionary<string, object>)jSerial.Deserialize(strWSDecrypt, typeof(object));
             foreach (KeyValuePair<string, object> kvp in objJson)
@@ -735,7 +736,7 @@ namespace UMAPILib
                 }
                 if (string.Compare(kvp.Key, "token") == 0)
                 {
-                    string strToken = kvp.Value.ToString();
+                    strToken = kvp.Value.ToString();
                 }
             }
 
@@ -756,7 +757,15 @@ namespace UMAPILib
             string sSQL = "UPDATE " + Schema.TBL_UMAPI_USERS.Name + " SET " + Schema.TBL_UMAPI_USERS.COL_SRVCTOKEN + "=N'" + strNewToken + "'," + Schema.TBL_UMAPI_USERS.COL_SRVCTICKS + "=N'" + strTicks + "'";
             sSQL += " WHERE ";
             sSQL += Schema.TBL_UMAPI_USERS.COL_USER_CODE + "=N'" + Schema.SQLString(p_strUser) + "'";
-            ExecuteNonQuerySQL(sSQL);
+            // only the session whose token is still the stored one is refreshed
+            sSQL += " AND " + Schema.TBL_UMAPI_USERS.COL_SRVCTOKEN + "=?";
+            UMAPIDbParameter paramToken = new UMAPIDbParameter("p1", OleDbType.VarWChar, SqlDbType.NVarChar, 0, "");
+            paramToken.Value = strToken;
+            if (ExecuteNonQuerySQL(sSQL, paramToken) != 1)
+            {
+                throw new UMAPIException(UmapiEnums.ExceptionMessagesEnum.MSG_WEB_SESSION_TOKEN_UNKNOWN,
+                    GetAuditLanguageCulture());
+            }
 
             // Return web session 
             Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "Generate Web Session (RefreshToken)");
