@@ -59,6 +59,9 @@ namespace Tests
             // the functional audit writes under any category, e.g. the anti-fraud lists that have no interface of their own
             admin.FunctionalAudit.AddLog(UMAPIAudit.eAuditCategory.acBlacklist, UMAPIAudit.eAuditState.asWarning, tag + "Blacklist");
             Assert.Equal("Blacklist", m_db.Scalar("SELECT CATEGORY FROM UM_AUDIT WHERE DESCRIPTION = @d AND EVENTSTATUS = 2", "@d", tag + "Blacklist"));
+            // a COM client finds each audit interface by its own identifier
+            Type[] audits = typeof(UMAPIAudit).Assembly.GetTypes().Where(t => t.IsInterface && t.Name.EndsWith("Audit")).ToArray();
+            Assert.Equal(audits.Length, audits.Select(t => t.GUID).Distinct().Count());
         }
 
         [Fact]

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace UMAPILib
 {
-    [Guid("9bf70b49-b721-4a8d-8e7b-fbb702e95fc5")]
+    [Guid("374c4ac2-fbc6-4987-a577-28019fe7c832")]
     public interface IBlacklistAudit
     {
         void AddBlacklistInfoLog(string description);
