@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using UMAPILib;
 using Xunit;
 
@@ -154,7 +156,10 @@ namespace Tests
             user.EMail = "frank@example.org";
             user.Lang = "fr";
             user.ValidTillDate = new DateTime(2099, 12, 31);
-            user.Update();
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH"); // a culture with another calendar
+            try { user.Update(); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
 
             UMAPIUsers single = new UMAPIUsers();
             single.OpenSingleUser(m_db.Open(admin), admin, "USR_FRANK");

@@ -1,5 +1,6 @@
 using Microsoft.Win32;
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace GartaTro.SolviVan
@@ -72,7 +73,7 @@ namespace GartaTro.SolviVan
         private string DateTimeNowToSQL()
         {
             var s = new StringBuilder();
-            s.AppendFormat("{{ts '{0}'}}", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            s.AppendFormat("{{ts '{0}'}}", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
             return s.ToString();
         }
 

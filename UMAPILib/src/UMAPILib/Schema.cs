@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Runtime.InteropServices;
 
 
@@ -63,7 +64,7 @@ namespace UMAPILib
     [ComVisible(false)]
     public static string SQLDate(DateTime _date, string sWorkgroup)
     {
-      return string.Format(Schema.FCT_CONVERT_CHAR_TO_DATE(sWorkgroup), _date.ToString("yyyy-MM-dd HH:mm:ss"));
+      return string.Format(Schema.FCT_CONVERT_CHAR_TO_DATE(sWorkgroup), _date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
     }
 
     /// <summary>
