@@ -95,7 +95,13 @@ namespace Tests
             string id = database.XCSDatabaseID;
             Assert.Matches("^[0-9a-f]{32}$", id);
             Assert.Equal(id, database.XCSDatabaseID);
-            m_db.Execute("DELETE FROM XL_CONFIGURATION WHERE APPLICATION IN (N'UMAPI_DATA_VERSION', N'UM_DBTESTPRODUCT_KEY')");
+
+            database.UMAPIDataCryptKeySet("Cr'ypt");
+            Assert.Equal("Cr'ypt", database.UMAPIDataCryptKeyGet());
+            UMAPIDatabase unknown = new UMAPIDatabase();
+            unknown.Workgroup = "DBNOWHERE";
+            Assert.ThrowsAny<Exception>(() => unknown.UMAPIDataCryptKeySet("Lost"));
+            m_db.Execute("DELETE FROM XL_CONFIGURATION WHERE APPLICATION IN (N'UMAPI_DATA_VERSION', N'UM_DBTESTPRODUCT_KEY', N'UMAPI_DATA_CRYPT_KEY')");
         }
 
         [Fact]

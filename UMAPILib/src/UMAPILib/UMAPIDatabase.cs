@@ -673,6 +673,7 @@ namespace UMAPILib
 			catch(Exception e) 
 			{ 
 				Tracer.Trace(Tracer.LogMsgLevel.elmlError,e,"Exception in 'UMAPIDatabase.UMAPIDataCryptKeySet': {0}",e.Message);
+				throw;
 			}
 		}
 		public string XCSDatabaseID
