@@ -99,7 +99,6 @@ namespace UMAPILib
          {
             csCache = new CCSCacheClass();
             connectionString = csCache.GetEx("", "CS", enRetValueType.RET_Value);
-            csCache.Close();
          }
          else if (alterOracleSession && String.IsNullOrEmpty(initialCatalog))
          {
@@ -128,6 +127,10 @@ namespace UMAPILib
                initialCatalog = csCache.GetEx("", "CS", enRetValueType.RET_ValueEx);
             }
             BaseObject.AlterOracleSession(connection, initialCatalog);
+         }
+         if (csCache != null)
+         {
+            csCache.Close();
          }
 
          Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "UMAPIConnection.CreateAndOpenDbConnection: db connection opened");
