@@ -99,6 +99,7 @@ namespace UMAPILib
          {
             csCache = new CCSCacheClass();
             connectionString = csCache.GetEx("", "CS", enRetValueType.RET_Value);
+            csCache.Close();
          }
          else if (alterOracleSession && String.IsNullOrEmpty(initialCatalog))
          {
@@ -124,13 +125,11 @@ namespace UMAPILib
          {
             if (String.IsNullOrEmpty(initialCatalog))
             {
+               csCache = new CCSCacheClass();
                initialCatalog = csCache.GetEx("", "CS", enRetValueType.RET_ValueEx);
+               csCache.Close();
             }
             BaseObject.AlterOracleSession(connection, initialCatalog);
-         }
-         if (csCache != null)
-         {
-            csCache.Close();
          }
 
          Tracer.Trace(Tracer.LogMsgLevel.elmlDebug, "UMAPIConnection.CreateAndOpenDbConnection: db connection opened");
